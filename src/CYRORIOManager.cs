@@ -336,11 +336,12 @@ namespace WindowsFormsApplication1
 
         public void gpRegisterLog(string msNivel, string msModulo, string msFuncion, string msMensaje)
         {
+            System.Diagnostics.Trace.WriteLine(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " [" + msNivel + "] " + msModulo + " " + msFuncion + ": " + msMensaje);
         }
 
         public string leerParametro(string nombreSeccion, string nombreParametro)
         {
-            return "";
+            return UtilitarioWeb.Utilitario.leerParametro(nombreSeccion, nombreParametro);
         }
 
         /// <summary>

@@ -502,8 +502,7 @@ namespace WindowsFormsApplication1
 
             lsanno = LsValInPut.Substring(59, 8).Trim();
 
-            // The server date comes back as dd/mm/yyyy with the slashes removed, which gives eight
-            // digits. The header date at positions 59-66 must match today's server date exactly,
+            // The server date comes back as eight digits, ddmmyyyy. The header date at positions 59-66 must match today's server date exactly,
             // or the reply is error 044.
             ProcFechaSer(lsanno, "2", ref lsvalfecha);
 
@@ -538,7 +537,7 @@ namespace WindowsFormsApplication1
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
 
-            OdbcCommand lsqueryfecha = new OdbcCommand("select REPLACE(CONVERT(CHAR(10),GETDATE(), 103), '/', '')", lsconexion);
+            OdbcCommand lsqueryfecha = new OdbcCommand("select to_char(current_date, 'DDMMYYYY')", lsconexion);
             OdbcDataReader Lsdatos = lsqueryfecha.ExecuteReader();
 
             if (Lsdatos.Read())

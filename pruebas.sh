@@ -1,0 +1,23 @@
+#!/bin/bash
+# Compila el programa y corre sus pruebas bajo Mono. Instala Mono si falta y prepara la base del
+# host con db/setup.sh.
+set -euo pipefail
+cd "$(dirname "$0")"
+
+if ! command -v mono >/dev/null; then
+    apt-get update -q
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete
+fi
+bash db/setup.sh
+
+dotnet build tests/WindowsFormsApplication1.Tests -c Release -nologo -v q
+runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe)
+salida=tests/WindowsFormsApplication1.Tests/bin/Release/net48
+estado=0
+mono "$runner" "$salida/WindowsFormsApplication1.Tests.dll" -parallel none -xml "$salida/resultados.xml" || estado=$?
+python3 - "$salida/resultados.xml" <<'PY'
+import sys, xml.etree.ElementTree as ET
+a = ET.parse(sys.argv[1]).getroot().find("assembly")
+print(f"{a.get('passed')} passed, {a.get('failed')} failed, {a.get('skipped')} skipped")
+PY
+exit $estado
