@@ -24,7 +24,9 @@ INSERT INTO SMVOPERATERM (CODTIPTERM, CODINST, CODOPERA, FLAG) VALUES
     ('01', '000000', '940000', 'A'),
     ('01', '000000', '960000', 'A'),
     ('01', '000000', '960001', 'A'),
-    ('01', '000000', '960002', 'A');
+    ('01', '000000', '960002', 'A'),
+    -- autorizada al terminal pero sin atención en el host: CallPagos responde 002
+    ('01', '000000', '990000', 'A');
 
 -- La cabecera de un requerimiento ocupa las posiciones 0-277 (274 más la longitud).
 INSERT INTO SMAHEADTRA (CODOPERA, ITEM, LONGITUD, POSINI, FLAG) VALUES ('000001', 'CABECERA', 278, 0, '1');

@@ -3,6 +3,7 @@
 -- Los parámetros OUT de cada función siguen el orden en que CallPagos agrega los suyos:
 -- el primero recibe el ReturnValue y los siguientes los parámetros Output.
 
+SET client_min_messages = warning;
 DROP SCHEMA IF EXISTS dbo CASCADE;
 CREATE SCHEMA dbo;
 SET search_path = dbo, public;

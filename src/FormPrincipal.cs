@@ -131,27 +131,7 @@ namespace WindowsFormsApplication1
                 lblEstado.Text = "Estado: elija un documento de una consulta por código";
                 return;
             }
-            DataServiceDC servicioConsulta = serviciosDocumentos[cboDocumentos.SelectedIndex];
-            DataDocDC doc = documentos[cboDocumentos.SelectedIndex];
-            doc.MontoPagado = doc.MontoTotal;
-
-            DataServiceDC servicioPago = new DataServiceDC();
-            servicioPago.CodigoServicio = servicioConsulta.CodigoServicio;
-            servicioPago.NumDocsPagadosServ = 1;
-            servicioPago.PagoTotalServicio = doc.MontoTotal;
-            servicioPago.DataDocs = new DataDocsDC();
-            servicioPago.DataDocs.Add(doc);
-
-            PagoRqDC pagoRq = new PagoRqDC();
-            pagoRq.CodigoServicio = ultimaConsulta.CodigoServicio;
-            pagoRq.TipoId = ultimaConsulta.TipoId;
-            pagoRq.NumId = ultimaConsulta.NumId;
-            pagoRq.NumServPagados = 1;
-            pagoRq.NumDocsPagados = 1;
-            pagoRq.MonedaPago = servicioConsulta.MonedaServicio;
-            pagoRq.MontoPagado = doc.MontoTotal;
-            pagoRq.DataServices = new DataServicesDC();
-            pagoRq.DataServices.Add(servicioPago);
+            PagoRqDC pagoRq = RequerimientoCYRORIO.PagoDeDocumento(ultimaConsulta, serviciosDocumentos[cboDocumentos.SelectedIndex], documentos[cboDocumentos.SelectedIndex]);
             MsjServicioCYRORIORs msjRs = ejecutar(pagoRq, manager.Pago);
             if (msjRs.SignOnRs.Status.Severity == "OK")
             {

@@ -41,5 +41,31 @@ namespace WindowsFormsApplication1
             msjRq.InquireRq.MsgRqBody.ServiceRq = servicio;
             return msjRq;
         }
+
+        /// <summary>
+        /// El pago de un documento que devolvió una consulta por código, por su monto total.
+        /// </summary>
+        public static PagoRqDC PagoDeDocumento(ConsultaPorCodigoRsDC consulta, DataServiceDC servicioConsulta, DataDocDC doc)
+        {
+            doc.MontoPagado = doc.MontoTotal;
+            DataServiceDC servicioPago = new DataServiceDC();
+            servicioPago.CodigoServicio = servicioConsulta.CodigoServicio;
+            servicioPago.NumDocsPagadosServ = 1;
+            servicioPago.PagoTotalServicio = doc.MontoTotal;
+            servicioPago.DataDocs = new DataDocsDC();
+            servicioPago.DataDocs.Add(doc);
+
+            PagoRqDC pagoRq = new PagoRqDC();
+            pagoRq.CodigoServicio = consulta.CodigoServicio;
+            pagoRq.TipoId = consulta.TipoId;
+            pagoRq.NumId = consulta.NumId;
+            pagoRq.NumServPagados = 1;
+            pagoRq.NumDocsPagados = 1;
+            pagoRq.MonedaPago = servicioConsulta.MonedaServicio;
+            pagoRq.MontoPagado = doc.MontoTotal;
+            pagoRq.DataServices = new DataServicesDC();
+            pagoRq.DataServices.Add(servicioPago);
+            return pagoRq;
+        }
     }
 }
