@@ -407,3 +407,37 @@ CREATE FUNCTION dbo.proc_traext_pago_recibo(OUT rv int, partrama text, OUT parre
 CREATE FUNCTION dbo.proc_traext_anula_pago_recibo(OUT rv int, partrama text, OUT parretorno varchar(760),
         OUT parflag char(1), OUT parcodale char(3))
     LANGUAGE sql AS $$ SELECT 0, e.* FROM dbo.cambiar_estado_recibo(partrama, 'A', 'P', 'C', '055') e $$;
+
+-- 360000: contribuyentes cuyo nombre contiene el texto de búsqueda (278-397), tantos como pide
+-- el tamaño de página (398-402) desde la posición 403-406 y quepan en 760 caracteres: total en
+-- 262-265, registros de esta respuesta en 266-267 y registros de 205 desde 268.
+CREATE FUNCTION dbo.proc_tracon_nombres(OUT rv int, partrama text, OUT parretorno varchar(760),
+        OUT parflag char(1), OUT parcodale char(3))
+    LANGUAGE plpgsql AS $$
+DECLARE
+    vtexto text := '%' || upper(trim(substr(partrama, 279, 120))) || '%';
+    vtotal int;
+    vregistros int := 0;
+    vcuerpo text := '';
+    p record;
+BEGIN
+    rv := 0;
+    parflag := '0';
+    parcodale := '000';
+    SELECT count(*) INTO vtotal FROM dbo.SMMCONTRIBUYENTE c WHERE upper(c.NOMBRE) LIKE vtexto;
+    IF vtotal = 0 THEN
+        parflag := '2';
+        parcodale := '056';
+        RETURN;
+    END IF;
+    FOR p IN SELECT * FROM dbo.SMMCONTRIBUYENTE c WHERE upper(c.NOMBRE) LIKE vtexto ORDER BY c.NOMBRE, c.CGONUMERO
+             OFFSET substr(partrama, 404, 4)::int LIMIT least(greatest(substr(partrama, 399, 5)::int, 1), (760 - 268) / 205)
+    LOOP
+        vregistros := vregistros + 1;
+        vcuerpo := vcuerpo || rpad(p.TIPOID, 2) || rpad(p.CGONUMERO, 21) || rpad(p.NOMBRE, 90) || rpad(p.DOMFISCAL, 60)
+                   || to_char(p.FECHAINICIO, 'DDMMYYYY') || coalesce(to_char(p.FECHAFIN, 'DDMMYYYY'), '00000000')
+                   || p.FLAGACTUAL || repeat(' ', 15);
+    END LOOP;
+    vcuerpo := lpad(vtotal::text, 4, '0') || lpad(vregistros::text, 2, '0') || vcuerpo;
+    parretorno := dbo.cabecera_respuesta(partrama, dbo.nuevo_codopermun()) || lpad((262 + length(vcuerpo))::text, 4, '0') || vcuerpo;
+END $$;

@@ -223,7 +223,7 @@ namespace WindowsFormsApplication1
                             pMsjRs.InquireRs.MsgRsBody = new MsgRsBodyDC();
                             pMsjRs.InquireRs.MsgRsBody.SPName = pMsjRq.InquireRq.MsgRqBody.SPName;
                             pMsjRs.InquireRs.MsgRsBody.SPId = pMsjRq.InquireRq.MsgRqBody.SPId;
-                            pMsjRs.InquireRs.MsgRsBody.NumberOperation = tramaReceive.Substring(178, 12);
+                            pMsjRs.InquireRs.MsgRsBody.NumberOperation = tramaReceive.Substring(176, 12);
 
                             pMsjRs.InquireRs.MsgRsBody.ServiceRs = new ServiceRsDC();
                             ConsultaPorNombresRsDC opConsPorNombresRs = new ConsultaPorNombresRsDC();

@@ -72,14 +72,15 @@ namespace WindowsFormsApplication1
                     case "960000":
                         lscodino = "";
                         lstrama = TInput.Substring(0, lilen);
-                        // Codes 960000 and 960001 share this routine, which picks the stored
-                        // procedure from the operation code itself.
+                        // Codes 960000, 960001 and 360000 share this routine, which picks the
+                        // stored procedure from the operation code itself.
                         ProcAnulacion(lstrama,ref lscodino);
                         TOutput = lscodino;
                         LenTOutput = lscodino.Length;
 
                         break;
 
+                    case "360000"://Consulta por nombres
                     case "960001":
                         lscodino = "";
                         lstrama = TInput.Substring(0, lilen);
@@ -641,8 +642,8 @@ namespace WindowsFormsApplication1
             TResOutPagos = lscsterror_meno.Substring(0, 27).Trim() + lscsterror_lscodtipter + lscsterror_meno.Substring(29);
         }
         /// <summary>
-        /// Handles 960000 and 960001. The code selects the procedure, and the call fragment
-        /// supplies the closing brace of the ODBC call syntax.
+        /// Handles 960000, 960001 and the search by name (360000). The code selects the procedure,
+        /// and the call fragment supplies the closing brace of the ODBC call syntax.
         /// </summary>
         private void ProcAnulacion(string TResPInput, ref string TResOutPagos)
         {
@@ -663,6 +664,10 @@ namespace WindowsFormsApplication1
             if (lscodope.Trim().Equals("960001"))
             {
                 lscodalerta = " dbo.PROC_TRAEXT_PAGO_RECIBO (?,?,?,?)}";
+            }
+            if (lscodope.Trim().Equals("360000"))
+            {
+                lscodalerta = " dbo.PROC_TRACON_NOMBRES (?,?,?,?)}";
             }
 
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
