@@ -48,6 +48,8 @@ namespace WindowsFormsApplication1
             this.txtTrama = new System.Windows.Forms.TextBox();
             this.lblDocumentos = new System.Windows.Forms.Label();
             this.cboDocumentos = new System.Windows.Forms.ComboBox();
+            this.lblDestino = new System.Windows.Forms.Label();
+            this.cboDestino = new System.Windows.Forms.ComboBox();
             this.btnConsultaCodigo = new System.Windows.Forms.Button();
             this.btnConsultaNombres = new System.Windows.Forms.Button();
             this.btnPago = new System.Windows.Forms.Button();
@@ -55,6 +57,7 @@ namespace WindowsFormsApplication1
             this.btnExtornoPago = new System.Windows.Forms.Button();
             this.btnExtornoAnulacion = new System.Windows.Forms.Button();
             this.btnEnviarTrama = new System.Windows.Forms.Button();
+            this.btnHolaMundo = new System.Windows.Forms.Button();
             this.lblEstado = new System.Windows.Forms.Label();
             this.lblTramaEnviada = new System.Windows.Forms.Label();
             this.txtTramaEnviada = new System.Windows.Forms.TextBox();
@@ -218,134 +221,160 @@ namespace WindowsFormsApplication1
             this.cboDocumentos.TabIndex = 19;
             this.cboDocumentos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             // 
+            // lblDestino
+            // 
+            this.lblDestino.Location = new System.Drawing.Point(12, 295);
+            this.lblDestino.Name = "lblDestino";
+            this.lblDestino.Size = new System.Drawing.Size(200, 20);
+            this.lblDestino.TabIndex = 20;
+            this.lblDestino.Text = "Enviar por";
+            // 
+            // cboDestino
+            // 
+            this.cboDestino.Location = new System.Drawing.Point(215, 292);
+            this.cboDestino.Name = "cboDestino";
+            this.cboDestino.Size = new System.Drawing.Size(300, 23);
+            this.cboDestino.TabIndex = 21;
+            this.cboDestino.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            // 
             // btnConsultaCodigo
             // 
-            this.btnConsultaCodigo.Location = new System.Drawing.Point(12, 298);
+            this.btnConsultaCodigo.Location = new System.Drawing.Point(12, 326);
             this.btnConsultaCodigo.Name = "btnConsultaCodigo";
             this.btnConsultaCodigo.Size = new System.Drawing.Size(143, 27);
-            this.btnConsultaCodigo.TabIndex = 20;
+            this.btnConsultaCodigo.TabIndex = 22;
             this.btnConsultaCodigo.Text = "Consulta por código";
             this.btnConsultaCodigo.UseVisualStyleBackColor = true;
             this.btnConsultaCodigo.Click += new System.EventHandler(this.btnConsultaCodigo_Click);
             // 
             // btnConsultaNombres
             // 
-            this.btnConsultaNombres.Location = new System.Drawing.Point(161, 298);
+            this.btnConsultaNombres.Location = new System.Drawing.Point(161, 326);
             this.btnConsultaNombres.Name = "btnConsultaNombres";
             this.btnConsultaNombres.Size = new System.Drawing.Size(150, 27);
-            this.btnConsultaNombres.TabIndex = 21;
+            this.btnConsultaNombres.TabIndex = 23;
             this.btnConsultaNombres.Text = "Consulta por nombres";
             this.btnConsultaNombres.UseVisualStyleBackColor = true;
             this.btnConsultaNombres.Click += new System.EventHandler(this.btnConsultaNombres_Click);
             // 
             // btnPago
             // 
-            this.btnPago.Location = new System.Drawing.Point(317, 298);
+            this.btnPago.Location = new System.Drawing.Point(317, 326);
             this.btnPago.Name = "btnPago";
             this.btnPago.Size = new System.Drawing.Size(90, 27);
-            this.btnPago.TabIndex = 22;
+            this.btnPago.TabIndex = 24;
             this.btnPago.Text = "Pago";
             this.btnPago.UseVisualStyleBackColor = true;
             this.btnPago.Click += new System.EventHandler(this.btnPago_Click);
             // 
             // btnAnulacion
             // 
-            this.btnAnulacion.Location = new System.Drawing.Point(413, 298);
+            this.btnAnulacion.Location = new System.Drawing.Point(413, 326);
             this.btnAnulacion.Name = "btnAnulacion";
             this.btnAnulacion.Size = new System.Drawing.Size(136, 27);
-            this.btnAnulacion.TabIndex = 23;
+            this.btnAnulacion.TabIndex = 25;
             this.btnAnulacion.Text = "Anulación (960000)";
             this.btnAnulacion.UseVisualStyleBackColor = true;
             this.btnAnulacion.Click += new System.EventHandler(this.btnAnulacion_Click);
             // 
             // btnExtornoPago
             // 
-            this.btnExtornoPago.Location = new System.Drawing.Point(555, 298);
+            this.btnExtornoPago.Location = new System.Drawing.Point(555, 326);
             this.btnExtornoPago.Name = "btnExtornoPago";
             this.btnExtornoPago.Size = new System.Drawing.Size(185, 27);
-            this.btnExtornoPago.TabIndex = 24;
+            this.btnExtornoPago.TabIndex = 26;
             this.btnExtornoPago.Text = "Extorno del pago (960001)";
             this.btnExtornoPago.UseVisualStyleBackColor = true;
             this.btnExtornoPago.Click += new System.EventHandler(this.btnExtornoPago_Click);
             // 
             // btnExtornoAnulacion
             // 
-            this.btnExtornoAnulacion.Location = new System.Drawing.Point(12, 330);
+            this.btnExtornoAnulacion.Location = new System.Drawing.Point(12, 358);
             this.btnExtornoAnulacion.Name = "btnExtornoAnulacion";
             this.btnExtornoAnulacion.Size = new System.Drawing.Size(234, 27);
-            this.btnExtornoAnulacion.TabIndex = 25;
+            this.btnExtornoAnulacion.TabIndex = 27;
             this.btnExtornoAnulacion.Text = "Extorno de la anulación (960002)";
             this.btnExtornoAnulacion.UseVisualStyleBackColor = true;
             this.btnExtornoAnulacion.Click += new System.EventHandler(this.btnExtornoAnulacion_Click);
             // 
             // btnEnviarTrama
             // 
-            this.btnEnviarTrama.Location = new System.Drawing.Point(252, 330);
+            this.btnEnviarTrama.Location = new System.Drawing.Point(252, 358);
             this.btnEnviarTrama.Name = "btnEnviarTrama";
             this.btnEnviarTrama.Size = new System.Drawing.Size(94, 27);
-            this.btnEnviarTrama.TabIndex = 26;
+            this.btnEnviarTrama.TabIndex = 28;
             this.btnEnviarTrama.Text = "Enviar trama";
             this.btnEnviarTrama.UseVisualStyleBackColor = true;
             this.btnEnviarTrama.Click += new System.EventHandler(this.btnEnviarTrama_Click);
             // 
+            // btnHolaMundo
+            // 
+            this.btnHolaMundo.Location = new System.Drawing.Point(352, 358);
+            this.btnHolaMundo.Name = "btnHolaMundo";
+            this.btnHolaMundo.Size = new System.Drawing.Size(90, 27);
+            this.btnHolaMundo.TabIndex = 29;
+            this.btnHolaMundo.Text = "Hola mundo";
+            this.btnHolaMundo.UseVisualStyleBackColor = true;
+            this.btnHolaMundo.Click += new System.EventHandler(this.btnHolaMundo_Click);
+            // 
             // lblEstado
             // 
-            this.lblEstado.Location = new System.Drawing.Point(12, 366);
+            this.lblEstado.Location = new System.Drawing.Point(12, 394);
             this.lblEstado.Name = "lblEstado";
             this.lblEstado.Size = new System.Drawing.Size(860, 20);
-            this.lblEstado.TabIndex = 27;
+            this.lblEstado.TabIndex = 30;
             this.lblEstado.Text = "Estado:";
             // 
             // lblTramaEnviada
             // 
-            this.lblTramaEnviada.Location = new System.Drawing.Point(12, 390);
+            this.lblTramaEnviada.Location = new System.Drawing.Point(12, 418);
             this.lblTramaEnviada.Name = "lblTramaEnviada";
             this.lblTramaEnviada.Size = new System.Drawing.Size(200, 18);
-            this.lblTramaEnviada.TabIndex = 28;
+            this.lblTramaEnviada.TabIndex = 31;
             this.lblTramaEnviada.Text = "Trama enviada";
             // 
             // txtTramaEnviada
             // 
-            this.txtTramaEnviada.Location = new System.Drawing.Point(12, 408);
+            this.txtTramaEnviada.Location = new System.Drawing.Point(12, 436);
             this.txtTramaEnviada.Name = "txtTramaEnviada";
             this.txtTramaEnviada.Size = new System.Drawing.Size(863, 60);
-            this.txtTramaEnviada.TabIndex = 29;
+            this.txtTramaEnviada.TabIndex = 32;
             this.txtTramaEnviada.Multiline = true;
             this.txtTramaEnviada.ReadOnly = true;
             this.txtTramaEnviada.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             // 
             // lblTramaRecibida
             // 
-            this.lblTramaRecibida.Location = new System.Drawing.Point(12, 474);
+            this.lblTramaRecibida.Location = new System.Drawing.Point(12, 502);
             this.lblTramaRecibida.Name = "lblTramaRecibida";
             this.lblTramaRecibida.Size = new System.Drawing.Size(200, 18);
-            this.lblTramaRecibida.TabIndex = 30;
+            this.lblTramaRecibida.TabIndex = 33;
             this.lblTramaRecibida.Text = "Trama recibida";
             // 
             // txtTramaRecibida
             // 
-            this.txtTramaRecibida.Location = new System.Drawing.Point(12, 492);
+            this.txtTramaRecibida.Location = new System.Drawing.Point(12, 520);
             this.txtTramaRecibida.Name = "txtTramaRecibida";
             this.txtTramaRecibida.Size = new System.Drawing.Size(863, 60);
-            this.txtTramaRecibida.TabIndex = 31;
+            this.txtTramaRecibida.TabIndex = 34;
             this.txtTramaRecibida.Multiline = true;
             this.txtTramaRecibida.ReadOnly = true;
             this.txtTramaRecibida.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             // 
             // lblResultado
             // 
-            this.lblResultado.Location = new System.Drawing.Point(12, 558);
+            this.lblResultado.Location = new System.Drawing.Point(12, 586);
             this.lblResultado.Name = "lblResultado";
             this.lblResultado.Size = new System.Drawing.Size(200, 18);
-            this.lblResultado.TabIndex = 32;
+            this.lblResultado.TabIndex = 35;
             this.lblResultado.Text = "Resultado";
             // 
             // txtResultado
             // 
-            this.txtResultado.Location = new System.Drawing.Point(12, 576);
+            this.txtResultado.Location = new System.Drawing.Point(12, 604);
             this.txtResultado.Name = "txtResultado";
             this.txtResultado.Size = new System.Drawing.Size(863, 150);
-            this.txtResultado.TabIndex = 33;
+            this.txtResultado.TabIndex = 36;
             this.txtResultado.Multiline = true;
             this.txtResultado.ReadOnly = true;
             this.txtResultado.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -354,7 +383,7 @@ namespace WindowsFormsApplication1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(887, 738);
+            this.ClientSize = new System.Drawing.Size(887, 766);
             this.Controls.Add(this.lblCodigoServicio);
             this.Controls.Add(this.txtCodigoServicio);
             this.Controls.Add(this.lblTipoId);
@@ -375,6 +404,8 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.txtTrama);
             this.Controls.Add(this.lblDocumentos);
             this.Controls.Add(this.cboDocumentos);
+            this.Controls.Add(this.lblDestino);
+            this.Controls.Add(this.cboDestino);
             this.Controls.Add(this.btnConsultaCodigo);
             this.Controls.Add(this.btnConsultaNombres);
             this.Controls.Add(this.btnPago);
@@ -382,6 +413,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.btnExtornoPago);
             this.Controls.Add(this.btnExtornoAnulacion);
             this.Controls.Add(this.btnEnviarTrama);
+            this.Controls.Add(this.btnHolaMundo);
             this.Controls.Add(this.lblEstado);
             this.Controls.Add(this.lblTramaEnviada);
             this.Controls.Add(this.txtTramaEnviada);
@@ -418,6 +450,8 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.TextBox txtTrama;
         private System.Windows.Forms.Label lblDocumentos;
         private System.Windows.Forms.ComboBox cboDocumentos;
+        private System.Windows.Forms.Label lblDestino;
+        private System.Windows.Forms.ComboBox cboDestino;
         private System.Windows.Forms.Button btnConsultaCodigo;
         private System.Windows.Forms.Button btnConsultaNombres;
         private System.Windows.Forms.Button btnPago;
@@ -425,6 +459,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Button btnExtornoPago;
         private System.Windows.Forms.Button btnExtornoAnulacion;
         private System.Windows.Forms.Button btnEnviarTrama;
+        private System.Windows.Forms.Button btnHolaMundo;
         private System.Windows.Forms.Label lblEstado;
         private System.Windows.Forms.Label lblTramaEnviada;
         private System.Windows.Forms.TextBox txtTramaEnviada;

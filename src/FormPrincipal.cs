@@ -19,13 +19,37 @@ namespace WindowsFormsApplication1
         {
             InitializeComponent();
             txtAnio.Text = DateTime.Today.Year.ToString();
+            cboDestino.Items.Add("Programa (CYRORIOManager)");
+            cboDestino.Items.AddRange(ClienteCYRORIO.Referencias);
+            cboDestino.SelectedIndex = 0;
+        }
+
+        // El cliente de la referencia elegida; null cuando la operación la hace el programa mismo.
+        private object clienteElegido()
+        {
+            return cboDestino.SelectedIndex == 0 ? null : ClienteCYRORIO.CrearCliente((string)cboDestino.SelectedItem);
         }
 
         private MsjServicioCYRORIORs ejecutar(ServiceRqDC servicio, OperacionCYRORIO operacion)
         {
             MsjServicioCYRORIORq msjRq = RequerimientoCYRORIO.Crear(txtRuc.Text, txtNumeroOperacion.Text, servicio);
             MsjServicioCYRORIORs msjRs = new MsjServicioCYRORIORs();
-            operacion(msjRq, ref msjRs, msjRq.InquireRq.RqUID);
+            try
+            {
+                object cliente = clienteElegido();
+                if (cliente == null)
+                    operacion(msjRq, ref msjRs, msjRq.InquireRq.RqUID);
+                else
+                    msjRs = ClienteCYRORIO.sendReceive(cliente, msjRq);
+            }
+            catch (Exception ex)
+            {
+                msjRs.SignOnRs = new SingOnRsDC();
+                msjRs.SignOnRs.Status = new StatusDC();
+                msjRs.SignOnRs.Status.Severity = "Error";
+                msjRs.SignOnRs.Status.StatusCode = "";
+                msjRs.SignOnRs.Status.StatusDesc = "No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+            }
             mostrar(msjRs);
             return msjRs;
         }
@@ -170,11 +194,43 @@ namespace WindowsFormsApplication1
         private void btnEnviarTrama_Click(object sender, EventArgs e)
         {
             string tramaRecibida = "";
-            manager.SendReceiveBC(txtTrama.Text, ref tramaRecibida, Guid.NewGuid().ToString());
             lblEstado.Text = "Estado: trama enviada directamente";
+            try
+            {
+                object cliente = clienteElegido();
+                if (cliente == null)
+                    manager.SendReceiveBC(txtTrama.Text, ref tramaRecibida, Guid.NewGuid().ToString());
+                else
+                    tramaRecibida = ClienteCYRORIO.sendReceiveBC(cliente, txtTrama.Text);
+            }
+            catch (Exception ex)
+            {
+                lblEstado.Text = "Estado: No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+            }
             txtTramaEnviada.Text = txtTrama.Text;
             txtTramaRecibida.Text = tramaRecibida;
             txtResultado.Text = "";
+        }
+
+        private void btnHolaMundo_Click(object sender, EventArgs e)
+        {
+            txtTramaEnviada.Text = "";
+            txtTramaRecibida.Text = "";
+            txtResultado.Text = "";
+            object cliente = clienteElegido();
+            if (cliente == null)
+            {
+                lblEstado.Text = "Estado: Hola mundo es una operación del servicio; elija una referencia en \"Enviar por\"";
+                return;
+            }
+            try
+            {
+                lblEstado.Text = "Estado: " + ClienteCYRORIO.HolaMundo(cliente, "mundo");
+            }
+            catch (Exception ex)
+            {
+                lblEstado.Text = "Estado: No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+            }
         }
     }
 }
