@@ -503,8 +503,8 @@ namespace WindowsFormsApplication1
 
             lsanno = LsValInPut.Substring(59, 8).Trim();
 
-            // The server date comes back as eight digits, ddmmyyyy. The header date at positions 59-66 must match today's server date exactly,
-            // or the reply is error 044.
+            // The server date comes back as eight digits, ddmmyyyy. The header date at positions
+            // 59-66 must match today's server date exactly, or the reply is error 044.
             ProcFechaSer(lsanno, "2", ref lsvalfecha);
 
             if (!lsanno.Equals(lsvalfecha))
