@@ -11,7 +11,8 @@ fi
 bash db/setup.sh
 
 dotnet build tests/WindowsFormsApplication1.Tests -c Release -nologo -v q
-runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe)
+paquetes=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
+runner="$paquetes/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 salida=tests/WindowsFormsApplication1.Tests/bin/Release/net48
 estado=0
 mono "$runner" "$salida/WindowsFormsApplication1.Tests.dll" -parallel none -xml "$salida/resultados.xml" || estado=$?
