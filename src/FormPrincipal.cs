@@ -30,6 +30,11 @@ namespace WindowsFormsApplication1
             return cboDestino.SelectedIndex == 0 ? null : ClienteCYRORIO.CrearCliente((string)cboDestino.SelectedItem);
         }
 
+        private string errorDeLlamada(Exception ex)
+        {
+            return "No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+        }
+
         private MsjServicioCYRORIORs ejecutar(ServiceRqDC servicio, OperacionCYRORIO operacion)
         {
             MsjServicioCYRORIORq msjRq = RequerimientoCYRORIO.Crear(txtRuc.Text, txtNumeroOperacion.Text, servicio);
@@ -48,7 +53,7 @@ namespace WindowsFormsApplication1
                 msjRs.SignOnRs.Status = new StatusDC();
                 msjRs.SignOnRs.Status.Severity = "Error";
                 msjRs.SignOnRs.Status.StatusCode = "";
-                msjRs.SignOnRs.Status.StatusDesc = "No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+                msjRs.SignOnRs.Status.StatusDesc = errorDeLlamada(ex);
             }
             mostrar(msjRs);
             return msjRs;
@@ -205,7 +210,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception ex)
             {
-                lblEstado.Text = "Estado: No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+                lblEstado.Text = "Estado: " + errorDeLlamada(ex);
             }
             txtTramaEnviada.Text = txtTrama.Text;
             txtTramaRecibida.Text = tramaRecibida;
@@ -229,7 +234,7 @@ namespace WindowsFormsApplication1
             }
             catch (Exception ex)
             {
-                lblEstado.Text = "Estado: No se pudo llamar a " + cboDestino.SelectedItem + ": " + ex.GetBaseException().Message;
+                lblEstado.Text = "Estado: " + errorDeLlamada(ex);
             }
         }
     }

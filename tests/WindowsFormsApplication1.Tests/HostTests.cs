@@ -12,7 +12,6 @@ namespace WindowsFormsApplication1.Tests
     /// </summary>
     public class HostTests
     {
-        private const string RUC = "11987654321";
         private readonly CYRORIOManager manager = new CYRORIOManager();
 
         private MsjServicioCYRORIORs Consultar(string numId)
