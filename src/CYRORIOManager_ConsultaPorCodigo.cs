@@ -287,6 +287,7 @@ namespace WindowsFormsApplication1
                                             if (cantidadSumacantStr == strNumOp)
                                             {
                                                 iTotalRegsRs--;
+                                                itotalServ--;
 
                                                 int cantidadSuma = Convert.ToInt32(trama1.Substring(38, 2));
 
@@ -311,8 +312,34 @@ namespace WindowsFormsApplication1
                                                 // appended after the held block.
                                                 newData1 = sBufferPaginacion.Substring(383  + tamFijo2, tamVariable2 * cantidadSuma);
                                                 dataAcumuladaPorNomSic += newData1;
+                                                // The page goes on after the continued block.
+                                                trama1 = trama1.Substring(tamFijo2 + tamVariable2 * cantidadSuma);
                                             }
 
+
+                                            if (itotalServ > 0)
+                                            {
+                                                // A page that does not continue the held service, or goes on
+                                                // past it, closes the held block: it goes into the merged
+                                                // text with its continued documents. The page's other
+                                                // services but the last follow it.
+                                                dataAcumulada = dataAcumulada + dataAcumuladaPorNomCliente + dataAcumuladaPorNomSic;
+                                                dataAcumuladaPorNomSic = "";
+                                                for (int i = 0; i < itotalServ - 1; i++)
+                                                {
+                                                    cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
+                                                    strNumOp = trama1.Substring(0, 3);
+                                                    dataAcumulada += trama1.Substring(0, tamFijo2 + tamVariable2 * cantidad2);
+                                                    trama1 = trama1.Substring(tamFijo2 + tamVariable2 * cantidad2);
+                                                }
+
+                                                // The last service on this page becomes the new held
+                                                // block. Its code is used to check the first service
+                                                // of the next page.
+                                                dataAcumuladaPorNomCliente = trama1;
+                                                cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
+                                                strNumOp = trama1.Substring(0, 3);
+                                            }
 
                                             if (strControlDeBusquedaRs == "0")
                                             {
@@ -322,31 +349,6 @@ namespace WindowsFormsApplication1
                                                 // part.
                                                 dataAcumulada = dataAcumulada + dataAcumuladaPorNomCliente + dataAcumuladaPorNomSic;
                                                 break;
-                                            }
-                                            else
-                                            {
-                                                // On a non-final page the stored continuation
-                                                // documents stay in dataAcumuladaPorNomSic, and the
-                                                // new page is walked from its first service block.
-                                                trama1 = sBufferPaginacion.Substring(383);
-                                                cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
-
-                                                if (itotalServ > 0)
-                                                {
-                                                    for (int i = 0; i < itotalServ - 1; i++)
-                                                    {
-                                                        cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
-                                                        strNumOp = trama1.Substring(0, 3);
-                                                        dataAcumulada += trama1.Substring(0, tamFijo2 + tamVariable2 * cantidad2);
-                                                        trama1 = trama1.Substring(tamFijo2 + tamVariable2 * cantidad2);
-                                                    }
-                                                }
-
-                                                // The last service on this page becomes the new held
-                                                // block. Its code is used to check the first service
-                                                // of the next page.
-                                                dataAcumuladaPorNomCliente = trama1;
-                                                strNumOp = trama1.Substring(0, 3);
                                             }
                                         }
 

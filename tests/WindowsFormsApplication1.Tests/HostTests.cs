@@ -67,6 +67,25 @@ namespace WindowsFormsApplication1.Tests
         }
 
         [Fact]
+        public void ConsultaPorCodigoJuntaTresPaginasYDosServicios()
+        {
+            // 10000005: cinco documentos de un servicio en tres páginas.
+            MsjServicioCYRORIORs tresPaginas = Consultar("10000005");
+            Assert.Equal("OK", tresPaginas.SignOnRs.Status.Severity);
+            DataServiceDC arbitrios = Assert.Single(((ConsultaPorCodigoRsDC)tresPaginas.InquireRs.MsgRsBody.ServiceRs).DataServices);
+            Assert.Equal(new[] { "A-2026-0101", "A-2026-0102", "A-2026-0103", "A-2026-0104", "A-2026-0105" },
+                arbitrios.DataDocs.Select(d => d.NumDoc.Trim()).ToArray());
+
+            // 10000006: la segunda página empieza con otro servicio.
+            MsjServicioCYRORIORs dosServicios = Consultar("10000006");
+            Assert.Equal("OK", dosServicios.SignOnRs.Status.Severity);
+            DataServicesDC servicios = ((ConsultaPorCodigoRsDC)dosServicios.InquireRs.MsgRsBody.ServiceRs).DataServices;
+            Assert.Equal(new[] { "001", "002" }, servicios.Select(s => s.CodigoServicio).ToArray());
+            Assert.Equal(new[] { "A-2026-0201", "A-2026-0202" }, servicios[0].DataDocs.Select(d => d.NumDoc.Trim()).ToArray());
+            Assert.Equal("P-2026-0003", Assert.Single(servicios[1].DataDocs).NumDoc.Trim());
+        }
+
+        [Fact]
         public void PagoDaReciboYElDocumentoDejaDeEstarPendiente()
         {
             MsjServicioCYRORIORs pago = Pagar();
