@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Runtime.Serialization;
+using System.Threading.Tasks;
 using WindowsFormsApplication1.ServiceReference_belrivo_desa;
 
 namespace WindowsFormsApplication1
@@ -33,7 +34,7 @@ namespace WindowsFormsApplication1
             dynamic request = Activator.CreateInstance(tipo(cliente, "MsjServicioCYRORIORq"));
             request.InquireRq = (dynamic)convertir(msjRq.InquireRq, tipo(cliente, "InquireRqDC"));
             request.SignOnRq = (dynamic)convertir(msjRq.SignOnRq, tipo(cliente, "SignOnRqDC"));
-            dynamic respuesta = ((dynamic)cliente).sendReceive(request);
+            dynamic respuesta = llamar(() => ((dynamic)cliente).sendReceive(request));
 
             MsjServicioCYRORIORs msjRs = new MsjServicioCYRORIORs();
             msjRs.InquireRs = (InquireRsDC)convertir(respuesta.InquireRs, typeof(InquireRsDC));
@@ -46,13 +47,21 @@ namespace WindowsFormsApplication1
         public static string sendReceiveBC(object cliente, string trama)
         {
             dynamic request = Activator.CreateInstance(tipo(cliente, "sendReceiveBCRequest"), trama);
-            return ((dynamic)cliente).sendReceiveBC(request).sendReceiveBCResult;
+            return llamar(() => ((dynamic)cliente).sendReceiveBC(request)).sendReceiveBCResult;
         }
 
         public static string HolaMundo(object cliente, string texto)
         {
             dynamic request = Activator.CreateInstance(tipo(cliente, "HolaMundoRequest"), texto);
-            return ((dynamic)cliente).HolaMundo(request).HolaMundoResult;
+            return llamar(() => ((dynamic)cliente).HolaMundo(request)).HolaMundoResult;
+        }
+
+        // El canal HTTP de WCF en Mono puede dejar sin leer la respuesta de una llamada sincrónica
+        // hecha en un hilo con el contexto de sincronización de la ventana; la llamada corre en un
+        // hilo del pool, y su excepción llega tal cual.
+        private static dynamic llamar(Func<object> llamada)
+        {
+            return Task.Run(llamada).GetAwaiter().GetResult();
         }
 
         private static Type tipo(object cliente, string nombre)

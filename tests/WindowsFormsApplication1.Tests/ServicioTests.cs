@@ -1,6 +1,9 @@
+using System;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
 using WindowsFormsApplication1;
 using WindowsFormsApplication1.ServiceReference_belrivo_desa;
 using Xunit;
@@ -41,6 +44,31 @@ namespace WindowsFormsApplication1.Tests
             }
             finally
             {
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void ReferenciaRespondeDesdeElHiloDeLaVentana()
+        {
+            string direccion = DireccionLibre();
+            ServiceHost host = ServicioCYRORIO.Programa.Hospedar(direccion);
+            SynchronizationContext anterior = SynchronizationContext.Current;
+            try
+            {
+                // El hilo de la ventana tiene este contexto de sincronización.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                ServiceReference_http.ServicioCYRORIOContractClient cliente =
+                    new ServiceReference_http.ServicioCYRORIOContractClient("ServiceReference_http", direccion);
+                // Una respuesta que se queda sin leer espera todo el plazo, y no pasa en cada llamada.
+                cliente.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(5);
+
+                for (int i = 0; i < 20; i++)
+                    Assert.Equal("OK", ClienteCYRORIO.sendReceive(cliente, Requerimiento.Consulta("10000002")).SignOnRs.Status.Severity);
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(anterior);
                 host.Close();
             }
         }
