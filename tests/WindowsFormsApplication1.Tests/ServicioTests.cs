@@ -64,7 +64,7 @@ namespace WindowsFormsApplication1.Tests
                 cliente.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(5);
 
                 for (int i = 0; i < 20; i++)
-                    Assert.Equal("OK", ClienteCYRORIO.sendReceive(cliente, Requerimiento.Consulta("10000002")).SignOnRs.Status.Severity);
+                    Assert.Equal("OK", ClienteCYRORIO.sendReceive(cliente, Requerimiento.Consulta("10000001")).SignOnRs.Status.Severity);
             }
             finally
             {
