@@ -4,14 +4,10 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! command -v mono >/dev/null; then
-    apt-get update -q
-    DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete
-fi
 # El contexto de sincronización de la ventana necesita una pantalla: las pruebas corren bajo Xvfb.
-if ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
     apt-get update -q
-    DEBIAN_FRONTEND=noninteractive apt-get install -y -q xvfb xauth
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete xvfb xauth
 fi
 bash db/setup.sh
 
