@@ -232,8 +232,8 @@ namespace WindowsFormsApplication1
 
                                     string sBufferPaginacion = "";
 
-                                    // When nErr2 is non-zero, none of the loop state changes and
-                                    // the same request is built again on the next pass.
+                                    // A non-zero nErr2 ends the inquiry with the communication
+                                    // error, as it does for the first request.
                                     int nErr2 = ath.SendToHost(trConsultaPaginacion, ref sBufferPaginacion, idTrace);
 
                                     if (nErr2 == 0)
@@ -280,11 +280,13 @@ namespace WindowsFormsApplication1
                                             trama1 = sBufferPaginacion.Substring(383);
                                             // The page's first service code, at 383-385, is
                                             // compared with the held service's code to detect a
-                                            // service that was split across pages.
+                                            // service that was split across pages. A continued block
+                                            // that would raise the held block past 99 documents, the
+                                            // most its 2-digit count holds, stays a block of its own.
                                             String cantidadSumacantStr = sBufferPaginacion.Substring(383, 3);
                                             String newData1 = "";
 
-                                            if (cantidadSumacantStr == strNumOp)
+                                            if (cantidadSumacantStr == strNumOp && cantidad2 + Convert.ToInt32(trama1.Substring(38, 2)) <= 99)
                                             {
                                                 iTotalRegsRs--;
                                                 itotalServ--;
@@ -293,8 +295,7 @@ namespace WindowsFormsApplication1
 
                                                 // The held block's 2-digit document count is raised
                                                 // by this page's count. For example, "05" plus 3
-                                                // becomes "08". Totals above 99 would become three
-                                                // characters and break the 143-character stride.
+                                                // becomes "08".
                                                 String cantidadStr = cantidad2.ToString().Trim().PadLeft(2, cZeroChar);
                                                 cantidad2 = cantidad2 + cantidadSuma;
                                                 String cantidadSumaStr = (Convert.ToString(cantidad2).Trim()).PadLeft(2, cZeroChar);
@@ -353,6 +354,13 @@ namespace WindowsFormsApplication1
                                         }
 
 
+                                    }
+                                    else
+                                    {
+                                        pMsjRs.SignOnRs.Status.Severity = "Error";
+                                        pMsjRs.SignOnRs.Status.StatusCode = nErr2.ToString();
+                                        pMsjRs.SignOnRs.Status.StatusDesc = "Problema de Comunicación [" + respuestaSIX(nErr2) + "]";
+                                        return;
                                     }
                                 }
 

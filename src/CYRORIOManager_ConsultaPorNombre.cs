@@ -152,8 +152,8 @@ namespace WindowsFormsApplication1
 
                                     int nErr2 = ath.SendToHost(trConsultaPaginacion, ref sBufferPaginacion, idTrace);
 
-                                    // When nErr2 is non-zero the count does not move and the same
-                                    // page is requested again.
+                                    // A non-zero nErr2 ends the search with the communication
+                                    // error, as it does for the first request.
                                     if (nErr2 == 0)
                                     {
                                         if (sBufferPaginacion.Length < 262)
@@ -183,10 +183,13 @@ namespace WindowsFormsApplication1
                                         else
                                         {
 
-                                            // A page reply contributing 0 records leaves
-                                            // iRetRegsRs unchanged, so the loop asks for the same
-                                            // page again.
+                                            // A page reply with no records ends the paging with
+                                            // the records already received.
                                             int iRetRegsAux = Convert.ToInt32(sBufferPaginacion.Substring(266, 2));
+                                            if (iRetRegsAux == 0)
+                                            {
+                                                break;
+                                            }
 
                                             // Only the record area is appended, without the page's
                                             // header. For example, 4 records mean 820 characters
@@ -195,6 +198,13 @@ namespace WindowsFormsApplication1
                                             tramaReceive = tramaReceive + sBufferPaginacion.Substring(268, iTotalStr);
                                             iRetRegsRs = iRetRegsRs + iRetRegsAux;
                                         }
+                                    }
+                                    else
+                                    {
+                                        pMsjRs.SignOnRs.Status.Severity = "Error";
+                                        pMsjRs.SignOnRs.Status.StatusCode = nErr2.ToString();
+                                        pMsjRs.SignOnRs.Status.StatusDesc = "Problema de Comunicación [" + respuestaSIX(nErr2) + "]";
+                                        return;
                                     }
                                 }
                             }

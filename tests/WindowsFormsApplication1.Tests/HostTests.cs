@@ -83,6 +83,14 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal(new[] { "001", "002" }, servicios.Select(s => s.CodigoServicio).ToArray());
             Assert.Equal(new[] { "A-2026-0201", "A-2026-0202" }, servicios[0].DataDocs.Select(d => d.NumDoc.Trim()).ToArray());
             Assert.Equal("P-2026-0003", Assert.Single(servicios[1].DataDocs).NumDoc.Trim());
+
+            // 10000007: cien documentos de un servicio, más de los que caben en la cuenta de 2 dígitos.
+            MsjServicioCYRORIORs cienDocumentos = Consultar("10000007");
+            Assert.Equal("OK", cienDocumentos.SignOnRs.Status.Severity);
+            DataServicesDC bloques = ((ConsultaPorCodigoRsDC)cienDocumentos.InquireRs.MsgRsBody.ServiceRs).DataServices;
+            Assert.All(bloques, s => Assert.Equal("001", s.CodigoServicio));
+            Assert.Equal(Enumerable.Range(1, 100).Select(n => "A-2025-" + n.ToString("0000")).ToArray(),
+                bloques.SelectMany(s => s.DataDocs).Select(d => d.NumDoc.Trim()).ToArray());
         }
 
         [Fact]
