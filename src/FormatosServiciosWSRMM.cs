@@ -1,5 +1,4 @@
 using System;
-using System.Web;
 using UtilitarioWeb;
 using WindowsFormsApplication1.ServiceReference_belrivo_desa;
 
@@ -21,12 +20,10 @@ public static class FormatosServiciosWSRMM{
         
         oMsjDatos.SignOnRq.SingOnPswd = new SingOnPasswordDC();
         oMsjDatos.SignOnRq.SingOnPswd.CustID = new CustomerIDDC();
-        // HtmlEncode reads HttpContext.Current, so this runs only inside an ASP.NET request;
-        // outside one the context is null and this line throws.
-        oMsjDatos.SignOnRq.SingOnPswd.CustID.CustLoginID = HttpContext.Current.Server.HtmlEncode(usuario);
+        oMsjDatos.SignOnRq.SingOnPswd.CustID.CustLoginID = usuario;
         
         oMsjDatos.SignOnRq.SingOnPswd.CustPswd = new CustomerPasswordDC();
-        oMsjDatos.SignOnRq.SingOnPswd.CustPswd.Password = HttpContext.Current.Server.HtmlEncode(clave);
+        oMsjDatos.SignOnRq.SingOnPswd.CustPswd.Password = clave;
 
 
         //Body
@@ -55,7 +52,7 @@ public static class FormatosServiciosWSRMM{
         // Builds a fresh SignOnRq first, then overwrites only its password, so the fixed login ID
         // and ClientApp values come from the called overload and only the password differs.
         formatSignOnRqeInquireComun(ref oMsjDatos);
-        oMsjDatos.SignOnRq.SingOnPswd.CustPswd.Password = HttpContext.Current.Server.HtmlEncode(claveActual);
+        oMsjDatos.SignOnRq.SingOnPswd.CustPswd.Password = claveActual;
     }
 
     public static void formatSignOnRqeInquireComun(ref SignOnRqDC oSignOnRqDC)
@@ -89,9 +86,9 @@ public static class FormatosServiciosWSRMM{
         oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID = new CustomerIDDC();
         string userWebService = "<USUARIO_WEBSERVICE>";
         string passWebService = "<CLAVE_WEBSERVICE>";
-        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID.CustLoginID = HttpContext.Current.Server.HtmlEncode(userWebService);
+        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID.CustLoginID = userWebService;
         oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd = new CustomerPasswordDC();
-        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd.Password = HttpContext.Current.Server.HtmlEncode(passWebService);
+        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd.Password = passWebService;
 
         oMsjServicioCYRORIORq.SignOnRq.ClientApp = new ClienteAppDC();
         oMsjServicioCYRORIORq.SignOnRq.ClientApp.Org = "000000";

@@ -1,7 +1,7 @@
 <%@ WebHandler Language="C#" Class="SignOnHandler" %>
-// Ejemplo: las tres sobrecargas de FormatosServiciosWSRMM.formatSignOnRqeInquireComun que leen
-// HttpContext.Current, llamadas con usuario, clave y claveActual de la consulta; responde los
-// campos que llenan.
+// Ejemplo: las tres sobrecargas de FormatosServiciosWSRMM.formatSignOnRqeInquireComun que arman el
+// mensaje entero, llamadas con usuario, clave y claveActual de la consulta; responde los campos que
+// llenan.
 using System;
 using System.Web;
 using WindowsFormsApplication1.ServiceReference_belrivo_desa;

@@ -23,5 +23,20 @@ namespace WindowsFormsApplication1.Tests
             Assert.Equal("00", signOn.ClientApp.Version);
             Assert.InRange(signOn.ClientDate, DateTime.Now.AddMinutes(-1), DateTime.Now);
         }
+
+        [Fact]
+        public void CredencialesLleganTalCual()
+        {
+            MsjServicioCYRORIORq usuario = new MsjServicioCYRORIORq();
+            FormatosServiciosWSRMM.formatSignOnRqeInquireComun("<b>ana</b>", "a&b\"c", ref usuario);
+            Assert.Equal("<b>ana</b>", usuario.SignOnRq.SingOnPswd.CustID.CustLoginID);
+            Assert.Equal("a&b\"c", usuario.SignOnRq.SingOnPswd.CustPswd.Password);
+            Assert.Equal("0000000001", usuario.InquireRq.MsgRqHdr.NetworkTrnInfo.TerminalId);
+
+            MsjServicioCYRORIORq clave = new MsjServicioCYRORIORq();
+            FormatosServiciosWSRMM.formatSignOnRqeInquireComun(ref clave, "x<y");
+            Assert.Equal("<USUARIO_WEBSERVICE>", clave.SignOnRq.SingOnPswd.CustID.CustLoginID);
+            Assert.Equal("x<y", clave.SignOnRq.SingOnPswd.CustPswd.Password);
+        }
     }
 }
