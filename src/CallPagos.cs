@@ -479,10 +479,8 @@ namespace WindowsFormsApplication1
                 lsCodlong = LsDatavalencab.GetString(1);
                 lsCodpos = LsDatavalencab.GetString(2);
 
-                // Substring throws when the configured start and length run past the end of the
-                // message. So the 003 branch is reached only if the extracted length differs from
-                // the configured one.
-                lilen = LsValInPut.Substring(int.Parse(lsCodpos), int.Parse(lsCodlong)).Length;
+                // A message that ends before the configured start plus length gets the 003 reply.
+                lilen = Math.Min(LsValInPut.Length - int.Parse(lsCodpos), int.Parse(lsCodlong));
 
                 if (lilen != int.Parse(lsCodlong))
                 {
@@ -579,15 +577,15 @@ namespace WindowsFormsApplication1
             string lscodope = TResPInput.Substring(2, 6);
             string lscodoperbco = TResPInput.Substring(192, 12);
 
-            // For payments, the bank operation field is taken from input positions 192-203 and
-            // trimmed. The other operations place 12 blanks here.
+            // For payments, the bank operation field is taken from input positions 192-203 as it
+            // is. The other operations place the operation id here, or 12 blanks without one.
             if (lscodope.Trim().Equals("940000"))
             {
-                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + lscodoperbco.Trim() + "3" + TcodError + lsrsptems + "".PadRight(36) + "0262";
+                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + lscodoperbco + "3" + TcodError + lsrsptems + "".PadRight(36) + "0262";
             }
             else
             {
-                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + "            3" + TcodError + lsrsptems + "                                    0262";
+                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + TcodOperac + "3" + TcodError + lsrsptems + "                                    0262";
             }
 
             ORespOut = lsrsplt;

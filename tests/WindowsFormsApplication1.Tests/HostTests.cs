@@ -234,6 +234,9 @@ namespace WindowsFormsApplication1.Tests
             try
             {
                 Assert.Equal("051", Enviar(manager.Pago, pagoRq).SignOnRs.Status.StatusCode);
+                // Con el número de operación en blanco la respuesta de error conserva sus 262 caracteres.
+                pagoRq.InquireRq.MsgRqHdr.NumberOperation = "";
+                Assert.Equal("051", Enviar(manager.Pago, pagoRq).SignOnRs.Status.StatusCode);
                 Assert.Equal("055", Anular("960002", pago).SignOnRs.Status.StatusCode);
                 Anular("960000", pago);
                 Assert.Equal("054", Anular("960000", pago).SignOnRs.Status.StatusCode);

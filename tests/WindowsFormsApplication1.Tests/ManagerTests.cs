@@ -1,3 +1,4 @@
+using System.Data.Odbc;
 using WindowsFormsApplication1;
 using WindowsFormsApplication1.ServiceReference_belrivo_desa;
 using Xunit;
@@ -25,7 +26,8 @@ namespace WindowsFormsApplication1.Tests
         [Fact]
         public void RespuestaMasCortaQueLaCabeceraEs902()
         {
-            // Sin número de operación, el rechazo de un pago vuelve sin esas 12 posiciones.
+            // Sin la descripción de la alerta 050 en el host, el rechazo de un pago vuelve sin esas
+            // 30 posiciones.
             DataDocDC doc = new DataDocDC();
             doc.TipoDoc = "002";
             doc.DescDoc = "CUOTA PREDIAL";
@@ -43,10 +45,27 @@ namespace WindowsFormsApplication1.Tests
             consulta.NumId = "10000002";
             MsjServicioCYRORIORs msjRs = new MsjServicioCYRORIORs();
 
-            manager.Pago(RequerimientoCYRORIO.Crear(Requerimiento.RUC, "", RequerimientoCYRORIO.PagoDeDocumento(consulta, servicio, doc)), ref msjRs, "prueba");
+            using (OdbcConnection conexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD"))
+            {
+                conexion.Open();
+                OdbcCommand borrar = new OdbcCommand("DELETE FROM SMATRALERT WHERE CODALERT = ?", conexion);
+                borrar.Parameters.AddWithValue("@CODALERT", "050");
+                borrar.ExecuteNonQuery();
+                try
+                {
+                    manager.Pago(RequerimientoCYRORIO.Crear(Requerimiento.RUC, "", RequerimientoCYRORIO.PagoDeDocumento(consulta, servicio, doc)), ref msjRs, "prueba");
+                }
+                finally
+                {
+                    OdbcCommand reponer = new OdbcCommand("INSERT INTO SMATRALERT (CODALERT, DESCALERT) VALUES (?, ?)", conexion);
+                    reponer.Parameters.AddWithValue("@CODALERT", "050");
+                    reponer.Parameters.AddWithValue("@DESCALERT", "DOCUMENTO NO EXISTE");
+                    reponer.ExecuteNonQuery();
+                }
+            }
 
             Assert.Equal("902", msjRs.SignOnRs.Status.StatusCode);
-            Assert.Equal(250, msjRs.MsgTextRecive.Length);
+            Assert.Equal(232, msjRs.MsgTextRecive.Length);
         }
 
         [Fact]
