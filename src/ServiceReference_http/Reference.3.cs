@@ -3,7 +3,6 @@ namespace WindowsFormsApplication1.ServiceReference_http {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.ServiceModel;
 
@@ -39,8 +38,6 @@ namespace WindowsFormsApplication1.ServiceReference_http {
         
         [OptionalField()]
         private string LanguageField;
-
-        private PropertyChangedEventHandler propertyChangedHandler;
 
         [Browsable(false)]
         public ExtensionDataObject ExtensionData {
@@ -156,19 +153,10 @@ namespace WindowsFormsApplication1.ServiceReference_http {
             }
         }
 
-        public event PropertyChangedEventHandler PropertyChanged {
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            add {
-                this.propertyChangedHandler = ((PropertyChangedEventHandler)(System.Delegate.Combine(this.propertyChangedHandler, value)));
-            }
-            [MethodImpl(MethodImplOptions.Synchronized)]
-            remove {
-                this.propertyChangedHandler = ((PropertyChangedEventHandler)(System.Delegate.Remove(this.propertyChangedHandler, value)));
-            }
-        }
+        public event PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
