@@ -40,10 +40,8 @@ namespace WindowsFormsApplication1
                 // PadLeft and PadRight only lengthen a value, never cut it. A value longer than
                 // its field shifts every later field, so callers must keep each value within the
                 // width given here.
-                char cZeroChar = Convert.ToChar("0");
+                char cZeroChar = '0';
                 StringBuilder sb = new StringBuilder();
-                // With "0" left-padded to 10, this field is always ten zero characters.
-                string sTramaHeader = "0";
 
                 // Header layout for the six-character operation code used here: version 0-1, code
                 // 2-7, org 8-18, store 19-26, terminal type 27-28, terminal 29-38, login 39-48,
@@ -66,7 +64,7 @@ namespace WindowsFormsApplication1
                 sb.Append(pMsjRq.SignOnRq.ClientDate.ToString("HHmmss"));  //Hora de la caja
                 sb.Append(pMsjRq.InquireRq.MsgRqHdr.ClientTerminalSeqId.PadLeft(6, cZeroChar));  //Número de operacion del Sistema que consume
                
-                sb.Append(sTramaHeader.PadLeft(10, cZeroChar));  //Relleno para blancos la trama del Header
+                sb.Append("0".PadLeft(10, cZeroChar));  //Relleno para blancos la trama del Header
                 sb.Append(pMsjRq.InquireRq.MsgRqHdr.NetworkTrnInfo.NetworkRefId.PadLeft(12, cZeroChar));  //Número de operación de la caja
                 sb.Append(pMsjRq.InquireRq.MsgRqHdr.DateCapture.PadRight(8));  //Fecha de Captura
                 sb.Append(pMsjRq.InquireRq.MsgRqHdr.CardNumber.PadRight(19));  //Tarjeta de crédito
@@ -101,7 +99,6 @@ namespace WindowsFormsApplication1
                 string tramaSend = sb.Append(sbBodyAnulacion).ToString();
                 // Mandar trama
                 string tramaReceive = "";
-                string sSend = tramaSend;
 
                 AccesoToHost ath = new AccesoToHost();
                 // A non-zero return is a transport-level code, and respuestaSIX translates it into
@@ -113,7 +110,7 @@ namespace WindowsFormsApplication1
                 if (nError == 0)
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     // A reply needs at least the 262-character header (0-261), because the
                     // declared length sits at 258-261. A shorter reply is reported as 902 before
@@ -123,7 +120,7 @@ namespace WindowsFormsApplication1
                         pMsjRs.SignOnRs.Status.Severity = "Error";
                         pMsjRs.SignOnRs.Status.StatusCode = "902";
                         pMsjRs.SignOnRs.Status.StatusDesc = "Problemas con la respuesta del Servidor";
-                        gpRegisterLog("E", "InteropWCF.BussinessLogic", "Anulación", "Error 902 - La longitud de la trama  de respuesta es inválido " + tramaReceive.ToString());
+                        gpRegisterLog("E", "InteropWCF.BussinessLogic", "Anulación", "Error 902 - La longitud de la trama  de respuesta es inválido " + tramaReceive);
                         
                         return;
 
@@ -199,7 +196,7 @@ namespace WindowsFormsApplication1
                             // Service blocks start at offset 387. If the reply is shorter than
                             // that, Substring throws and the result is -9999.
                             string trama1 = tramaReceive.Substring(387);
-                            int tANL = opAnulacionRs.NumServAnulados;
+                            int numServicios = opAnulacionRs.NumServAnulados;
                             // Each service block is a 50-character fixed part followed by 305
                             // characters for each document. The document count sits at offset
                             // 18-20 of the fixed part.
@@ -209,8 +206,8 @@ namespace WindowsFormsApplication1
                             // For the reversal of a cancellation (960002) no service blocks are
                             // read, even when the header reports services.
                             if (Tipo_opera == "960002")
-                                tANL = 0;
-                            for (int i1 = 0; i1 < tANL; i1++)
+                                numServicios = 0;
+                            for (int i1 = 0; i1 < numServicios; i1++)
                             {
                                 // The block length depends on this count. For example, a count of
                                 // 2 means 50 + 2*305 = 660 characters. If fewer characters remain,
@@ -309,7 +306,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     pMsjRs.SignOnRs.Status.Severity = "Error";
                     pMsjRs.SignOnRs.Status.StatusCode = nError.ToString();

@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
                 // reports -9999.
                 ConsultaPorCodigoRqDC opConsPorCodigoRq = (ConsultaPorCodigoRqDC)pMsjRq.InquireRq.MsgRqBody.ServiceRq;
 
-                char cZeroChar = Convert.ToChar("0");
+                char cZeroChar = '0';
                 StringBuilder sb = new StringBuilder();
                 string strCabeceraRequerimiento = "";
                 string strNumOp = "";
@@ -92,7 +92,6 @@ namespace WindowsFormsApplication1
 
                 // Mandar trama
                 string tramaReceive = "";
-                string sSend = tramaSend;
 
                 AccesoToHost ath = new AccesoToHost();
                 int nError = ath.SendToHost(tramaSend, ref tramaReceive, idTrace);
@@ -101,7 +100,7 @@ namespace WindowsFormsApplication1
                 if (nError == 0)
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     // A reply needs at least the 262-character header. A shorter one is reported
                     // as 902, and the log entry for this case is labelled ConsultaPorNombres.
@@ -163,12 +162,12 @@ namespace WindowsFormsApplication1
 
                                 iNumSecRs = Convert.ToInt32(tramaReceive.Substring(379, 4));
 
-                                StringBuilder traxDeEnvio = new StringBuilder();
-                                traxDeEnvio.Append(strCabeceraRequerimiento);
+                                StringBuilder cabeceraPaginacion = new StringBuilder();
+                                cabeceraPaginacion.Append(strCabeceraRequerimiento);
                                 // StringBuilder.Replace with a start and count only replaces text
                                 // found inside positions 192-203. If the header there does not
                                 // equal strNumOp, it is left unchanged.
-                                traxDeEnvio.Replace(strNumOp, strUnicaOperacion, 192, 12);
+                                cabeceraPaginacion.Replace(strNumOp, strUnicaOperacion, 192, 12);
 
                                 int itotalServ = Convert.ToInt32(tramaReceive.Substring(360, 2));
 
@@ -180,8 +179,8 @@ namespace WindowsFormsApplication1
 
                                 string trama1 = "";
                                 string dataAcumulada = "";
-                                string dataAcumuladaPorNomCliente = "";
-                                string dataAcumuladaPorNomSic = "";
+                                string bloqueRetenido = "";
+                                string docsContinuados = "";
 
                                 // Running count of distinct services across all pages. It is later
                                 // written back into offset 360.
@@ -207,7 +206,7 @@ namespace WindowsFormsApplication1
 
                                 // This is the last service of the page, kept as an unfinished
                                 // block, and cantidad2 is its document count.
-                                dataAcumuladaPorNomCliente = trama1;
+                                bloqueRetenido = trama1;
 
                                 int cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
 
@@ -225,10 +224,7 @@ namespace WindowsFormsApplication1
                                     sbConsultaPaginacion1.Append(Convert.ToString(iNumSecRs).PadLeft(4, cZeroChar));
                                     sbConsultaPaginacion1.Append("".PadRight(14)); //Blanco
 
-                                    String cabCompleta = traxDeEnvio.ToString();
-                                    String cuerpoMsjPaginacion = sbConsultaPaginacion1.ToString();
-
-                                    String trConsultaPaginacion = String.Concat(cabCompleta, cuerpoMsjPaginacion);
+                                    String trConsultaPaginacion = String.Concat(cabeceraPaginacion.ToString(), sbConsultaPaginacion1.ToString());
 
                                     string sBufferPaginacion = "";
 
@@ -250,8 +246,7 @@ namespace WindowsFormsApplication1
                                             return;
                                         }
 
-                                        int
-                                        longituddeltramaRS_2 = Convert.ToInt32(sBufferPaginacion.Substring(258, 4));
+                                        int longituddeltramaRS_2 = Convert.ToInt32(sBufferPaginacion.Substring(258, 4));
                                         if (sBufferPaginacion.Length > longituddeltramaRS_2)
                                         {
                                             sBufferPaginacion = sBufferPaginacion.Substring(0, longituddeltramaRS_2);
@@ -275,7 +270,7 @@ namespace WindowsFormsApplication1
                                             // Services on this page are added to the total. If the
                                             // first one continues the held service, it is taken
                                             // off again below.
-                                            iTotalRegsRs += itotalServ; ;
+                                            iTotalRegsRs += itotalServ;
 
                                             trama1 = sBufferPaginacion.Substring(383);
                                             // The page's first service code, at 383-385, is
@@ -283,10 +278,9 @@ namespace WindowsFormsApplication1
                                             // service that was split across pages. A continued block
                                             // that would raise the held block past 99 documents, the
                                             // most its 2-digit count holds, stays a block of its own.
-                                            String cantidadSumacantStr = sBufferPaginacion.Substring(383, 3);
-                                            String newData1 = "";
+                                            String strCodServicioPagina = sBufferPaginacion.Substring(383, 3);
 
-                                            if (cantidadSumacantStr == strNumOp && cantidad2 + Convert.ToInt32(trama1.Substring(38, 2)) <= 99)
+                                            if (strCodServicioPagina == strNumOp && cantidad2 + Convert.ToInt32(trama1.Substring(38, 2)) <= 99)
                                             {
                                                 iTotalRegsRs--;
                                                 itotalServ--;
@@ -301,18 +295,17 @@ namespace WindowsFormsApplication1
                                                 String cantidadSumaStr = (Convert.ToString(cantidad2).Trim()).PadLeft(2, cZeroChar);
 
                                                 StringBuilder newTrx = new StringBuilder();
-                                                newTrx.Append(dataAcumuladaPorNomCliente);
+                                                newTrx.Append(bloqueRetenido);
                                                 // The replace is limited to positions 38-39 of the
                                                 // held block, so matching digits elsewhere are never
                                                 // touched.
                                                 newTrx.Replace(cantidadStr, cantidadSumaStr, 38, 2);
-                                                dataAcumuladaPorNomCliente = newTrx.ToString();
+                                                bloqueRetenido = newTrx.ToString();
 
                                                 // Only the continued documents are kept, without
                                                 // their 60-character fixed part, so they can be
                                                 // appended after the held block.
-                                                newData1 = sBufferPaginacion.Substring(383  + tamFijo2, tamVariable2 * cantidadSuma);
-                                                dataAcumuladaPorNomSic += newData1;
+                                                docsContinuados += sBufferPaginacion.Substring(383 + tamFijo2, tamVariable2 * cantidadSuma);
                                                 // The page goes on after the continued block.
                                                 trama1 = trama1.Substring(tamFijo2 + tamVariable2 * cantidadSuma);
                                             }
@@ -324,8 +317,8 @@ namespace WindowsFormsApplication1
                                                 // past it, closes the held block: it goes into the merged
                                                 // text with its continued documents. The page's other
                                                 // services but the last follow it.
-                                                dataAcumulada = dataAcumulada + dataAcumuladaPorNomCliente + dataAcumuladaPorNomSic;
-                                                dataAcumuladaPorNomSic = "";
+                                                dataAcumulada = dataAcumulada + bloqueRetenido + docsContinuados;
+                                                docsContinuados = "";
                                                 for (int i = 0; i < itotalServ - 1; i++)
                                                 {
                                                     cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
@@ -337,7 +330,7 @@ namespace WindowsFormsApplication1
                                                 // The last service on this page becomes the new held
                                                 // block. Its code is used to check the first service
                                                 // of the next page.
-                                                dataAcumuladaPorNomCliente = trama1;
+                                                bloqueRetenido = trama1;
                                                 cantidad2 = Convert.ToInt32(trama1.Substring(38, 2));
                                                 strNumOp = trama1.Substring(0, 3);
                                             }
@@ -348,7 +341,7 @@ namespace WindowsFormsApplication1
                                                 // documents are appended together, in that order, so
                                                 // the documents directly follow their own fixed
                                                 // part.
-                                                dataAcumulada = dataAcumulada + dataAcumuladaPorNomCliente + dataAcumuladaPorNomSic;
+                                                dataAcumulada = dataAcumulada + bloqueRetenido + docsContinuados;
                                                 break;
                                             }
                                         }
@@ -368,15 +361,15 @@ namespace WindowsFormsApplication1
                                 // reply, and MsgTextRecive is overwritten with it below.
                                 tramaReceive = dataAcumulada;
 
-                                String cdrsCadIniSt1 = tramaReceive.Substring(360, 2);
+                                String totalServStr = tramaReceive.Substring(360, 2);
 
                                 // The service count at 360-361 is replaced with the merged total,
                                 // so the parse loop below walks every merged block.
-                                String cdrsCadIniSt2 = Convert.ToString(iTotalRegsRs).Trim().PadLeft(2, cZeroChar);
-                                StringBuilder newCdrsCadIniSt = new StringBuilder();
-                                newCdrsCadIniSt.Append(tramaReceive);
-                                newCdrsCadIniSt.Replace(cdrsCadIniSt1, cdrsCadIniSt2, 360, 2);
-                                tramaReceive = newCdrsCadIniSt.ToString();
+                                String totalServSumaStr = Convert.ToString(iTotalRegsRs).Trim().PadLeft(2, cZeroChar);
+                                StringBuilder newTrama = new StringBuilder();
+                                newTrama.Append(tramaReceive);
+                                newTrama.Replace(totalServStr, totalServSumaStr, 360, 2);
+                                tramaReceive = newTrama.ToString();
                             }
 
                             pMsjRs.MsgTextRecive = tramaReceive;
@@ -422,14 +415,14 @@ namespace WindowsFormsApplication1
                             opConsPorCodigoRs.NumSec = Convert.ToInt32(tramaReceive.Substring(379, 4));
 
                             string tramaConsPorCodigo = tramaReceive.Substring(383);
-                            int tNSD = opConsPorCodigoRs.NumServiciosDevueltos;
+                            int numServicios = opConsPorCodigoRs.NumServiciosDevueltos;
                             int tamFijo = 60;
                             int tamVariable = 143;
                             opConsPorCodigoRs.DataServices = new DataServicesDC();
                             // Blocks are read one after another, and each block's length comes
                             // from its own count. A truncated block makes Substring throw, which
                             // ends in -9999.
-                            for (int i1 = 0; i1 < tNSD; i1++)
+                            for (int i1 = 0; i1 < numServicios; i1++)
                             {
                                 int cantidad = Convert.ToInt32(tramaConsPorCodigo.Substring(38, 2));
 
@@ -482,7 +475,7 @@ namespace WindowsFormsApplication1
                             pMsjRs.InquireRs.MsgRsBody.ServiceRs = opConsPorCodigoRs;
                             // MsgTextSend holds only the first request. Follow-up page requests
                             // are not recorded.
-                            pMsjRs.MsgTextSend = sSend;
+                            pMsjRs.MsgTextSend = tramaSend;
                             pMsjRs.MsgTextRecive = tramaReceive;
                             pMsjRs.SignOnRs.Status.Severity = "OK";
                             pMsjRs.SignOnRs.Status.StatusCode = "0";
@@ -494,7 +487,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     pMsjRs.SignOnRs.Status.Severity = "Error";
                     pMsjRs.SignOnRs.Status.StatusCode = nError.ToString();

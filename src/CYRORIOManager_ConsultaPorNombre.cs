@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
                 // reports -9999.
                 ConsultaPorNombresRqDC opConsPorNombresRq = (ConsultaPorNombresRqDC)pMsjRq.InquireRq.MsgRqBody.ServiceRq;
 
-                char cZeroChar = Convert.ToChar("0");
+                char cZeroChar = '0';
                 StringBuilder sb = new StringBuilder();
                 string strCabeceraRequerimiento = "";
                 string strNumOp = "";
@@ -71,7 +71,6 @@ namespace WindowsFormsApplication1
 
                 // Mandar trama
                 string tramaReceive = "";
-                string sSend = tramaSend;
 
                 AccesoToHost ath = new AccesoToHost();
                 int nError = ath.SendToHost(tramaSend, ref tramaReceive, idTrace);
@@ -81,7 +80,7 @@ namespace WindowsFormsApplication1
                 if (nError == 0)
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     if (tramaReceive.Length < 262)
                     {
@@ -123,12 +122,12 @@ namespace WindowsFormsApplication1
                                 iTotalRegsRs = Convert.ToInt32(tramaReceive.Substring(262, 4));
                                 iRetRegsRs = Convert.ToInt32(tramaReceive.Substring(266, 2));
 
-                                StringBuilder traxDeEnvio = new StringBuilder();
-                                traxDeEnvio.Append(strCabeceraRequerimiento);
+                                StringBuilder cabeceraPaginacion = new StringBuilder();
+                                cabeceraPaginacion.Append(strCabeceraRequerimiento);
                                 // Follow-up requests carry the host's operation number, but only
                                 // when positions 192-203 of the header equal the original padded
                                 // number.
-                                traxDeEnvio.Replace(strNumOp, strUnicaOperacion, 192, 12);
+                                cabeceraPaginacion.Replace(strNumOp, strUnicaOperacion, 192, 12);
 
                                 // The loop continues until the records received cover the total.
                                 // For example, with a total of 25 and pages of 10, further
@@ -143,10 +142,7 @@ namespace WindowsFormsApplication1
                                     sbConsultaPaginacion.Append(Convert.ToString(iRetRegsRs).PadLeft(4, cZeroChar));
                                     sbConsultaPaginacion.Append("".PadRight(14)); //Blanco
 
-                                    String cabCompleta = traxDeEnvio.ToString();
-                                    String cuerpoMsjPaginacion = sbConsultaPaginacion.ToString();
-
-                                    String trConsultaPaginacion = String.Concat(cabCompleta, cuerpoMsjPaginacion);
+                                    String trConsultaPaginacion = String.Concat(cabeceraPaginacion.ToString(), sbConsultaPaginacion.ToString());
 
                                     string sBufferPaginacion = "";
 
@@ -194,8 +190,8 @@ namespace WindowsFormsApplication1
                                             // Only the record area is appended, without the page's
                                             // header. For example, 4 records mean 820 characters
                                             // taken from offset 268.
-                                            int iTotalStr = 205 * iRetRegsAux;
-                                            tramaReceive = tramaReceive + sBufferPaginacion.Substring(268, iTotalStr);
+                                            int largoRegistros = 205 * iRetRegsAux;
+                                            tramaReceive = tramaReceive + sBufferPaginacion.Substring(268, largoRegistros);
                                             iRetRegsRs = iRetRegsRs + iRetRegsAux;
                                         }
                                     }
@@ -291,7 +287,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     pMsjRs.SignOnRs.Status.Severity = "Error";
                     pMsjRs.SignOnRs.Status.StatusCode = nError.ToString();

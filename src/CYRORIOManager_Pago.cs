@@ -18,7 +18,7 @@ namespace WindowsFormsApplication1
                 // This cast throws when ServiceRq is not a PagoRqDC, and the catch reports -9999.
                 PagoRqDC opPagoRq = (PagoRqDC)pMsjRq.InquireRq.MsgRqBody.ServiceRq;
 
-                char cZeroChar = Convert.ToChar("0");
+                char cZeroChar = '0';
                 StringBuilder sb = new StringBuilder();
                 sb.Append(pMsjRq.SignOnRq.ClientApp.Version.PadRight(2));  //Versión del WS
                 // The transaction code comes from configuration, so its length moves every later
@@ -112,7 +112,6 @@ namespace WindowsFormsApplication1
 
                 // Mandar trama
                 string tramaReceive = "";
-                string sSend = tramaSend;
 
                 AccesoToHost ath = new AccesoToHost();
                 int nError = ath.SendToHost(tramaSend, ref tramaReceive, idTrace);
@@ -121,7 +120,7 @@ namespace WindowsFormsApplication1
                 if (nError == 0)
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     // A reply needs at least the 262-character header. A shorter one is reported
                     // as 902.
@@ -197,13 +196,13 @@ namespace WindowsFormsApplication1
                             opPagoRs.NumRecibo = tramaReceive.Substring(372, 15);
 
                             string trama1 = tramaReceive.Substring(402);
-                            int tANL = opPagoRs.NumServPagados;
+                            int numServicios = opPagoRs.NumServPagados;
                             // This uses the same 50 + 305*n service block as the cancellation
                             // reply, with the count at 18-20.
                             int tamFijo = 50;
                             int tamVariable = 305;
                             opPagoRs.DataServices = new DataServicesDC();
-                            for (int i1 = 0; i1 < tANL; i1++)
+                            for (int i1 = 0; i1 < numServicios; i1++)
                             {
                                 // For example, a count of 1 means a 355-character block. If fewer
                                 // characters remain, Substring throws and the result is -9999.
@@ -288,7 +287,7 @@ namespace WindowsFormsApplication1
                 else
                 {
                     // Llenado del MESSAGE de Salida
-                    pMsjRs.MsgTextSend = sSend;
+                    pMsjRs.MsgTextSend = tramaSend;
                     pMsjRs.MsgTextRecive = tramaReceive;
                     pMsjRs.SignOnRs.Status.Severity = "Error";
                     pMsjRs.SignOnRs.Status.StatusCode = nError.ToString();

@@ -12,11 +12,10 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                string tramaSend = pTramaSend;
                 string tramaReceive = "";
                 AccesoToHost opAccesoToHost = new AccesoToHost();
 
-                opAccesoToHost.SendToHost(tramaSend, ref tramaReceive, idTrace);
+                opAccesoToHost.SendToHost(pTramaSend, ref tramaReceive, idTrace);
                 pTramaReceive = tramaReceive;
             }
 
