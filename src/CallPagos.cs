@@ -16,7 +16,7 @@ namespace WindowsFormsApplication1
         {
             string lscodoper;
             string lstrama = "";
-            string lscodino;
+            string lsrespuesta;
             int lilen;
 
             lscodoper = TInput.Substring(2, 6);
@@ -51,59 +51,59 @@ namespace WindowsFormsApplication1
                 switch (lscodoper)
                 {
                     case "350000"://Consulta
-                        lscodino = "";
+                        lsrespuesta = "";
                         // The debt query receives the whole message, not the first lilen
                         // characters. It reads fields up to position 343.
-                        ProcessCtaCte(TInput, ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcessCtaCte(TInput, ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
                         break;
                     case "940000"://Pagos
-                        lscodino="";
+                        lsrespuesta="";
                         // Payment, cancellation and reversal receive only the first lilen
                         // characters. Any trailing data beyond the declared length is dropped
                         // before the stored procedure sees it.
                         lstrama = TInput.Substring(0, lilen);
-                        ProcPagos(lstrama,ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcPagos(lstrama,ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
                         break;
 
                     case "960000":
-                        lscodino = "";
+                        lsrespuesta = "";
                         lstrama = TInput.Substring(0, lilen);
                         // Codes 960000, 960001 and 360000 share this routine, which picks the
                         // stored procedure from the operation code itself.
-                        ProcAnulacion(lstrama,ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcAnulacion(lstrama,ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
 
                         break;
 
                     case "360000"://Consulta por nombres
                     case "960001":
-                        lscodino = "";
+                        lsrespuesta = "";
                         lstrama = TInput.Substring(0, lilen);
-                        ProcAnulacion(lstrama,ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcAnulacion(lstrama,ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
                         break;
 
                     case "960002":
-                        lscodino = "";
+                        lsrespuesta = "";
                         lstrama = TInput.Substring(0, lilen);
-                        ProcExtorno_Anulacion(lstrama, ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcExtorno_Anulacion(lstrama, ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
                         break;
 
                     default:
-                        lscodino = "";
+                        lsrespuesta = "";
                         // Any operation code not listed gets a 002 error reply built from the
                         // original message.
-                        ProcHeaRespMen(TInput, "1", "002"," ", ref lscodino);
-                        TOutput = lscodino;
-                        LenTOutput = lscodino.Length;
+                        ProcHeaRespMen(TInput, "1", "002"," ", ref lsrespuesta);
+                        TOutput = lsrespuesta;
+                        LenTOutput = lsrespuesta.Length;
                         break;
                 }
             }
@@ -124,14 +124,13 @@ namespace WindowsFormsApplication1
         {
 
             int lscodalerta;
-            int liccodigo;
-            int liicodsubin;
+            int linumregsol;
+            int linumsec;
 
             string scodinst;
             string scodsubint;
             string scodopera;
             string sloginusu;
-            string lscodopebco;
             string sterminal;
             string sloginpass;
             string scodigo;
@@ -143,12 +142,11 @@ namespace WindowsFormsApplication1
 
             string lscodopermun;
             string lsrcodserv;
-            string lscodalerta1;
-            string lsrutafile;
+            string lsnumerr;
+            string lsretorno;
 
-            string routuser;
-            string splatextnum;
-            string splatext;
+            string lsflag;
+            string lscodale;
             string lsMenerror;
 
             lsMenerror = "";
@@ -171,7 +169,6 @@ namespace WindowsFormsApplication1
             lscodopermun = "";
             lsrcodserv = TinputCtaCte.Substring(192,12).Trim();
 
-            string lsdoper;
             //transaccion paralela para generar un ID unico para cada transaccion
             ProcGenerarOper(lscodcontri, ref lscodopermun);
             //transaccion paralela para generar un ID unico para cada transaccion
@@ -221,7 +218,7 @@ namespace WindowsFormsApplication1
             if (lscodalerta >= 1)
             {
                 // Used as the reply code when a flagged row exists but no NUMERR row is read back.
-                lscodalerta1 = "042";
+                lsnumerr = "042";
 
                 OdbcCommand lsqueryerro = new OdbcCommand("select NUMERR from SMVERRCTACTE where CODOPERMUN =? ", lsconexion);
                 lsqueryerro.Parameters.AddWithValue("@CODOPERMUN", lscodopermun);
@@ -231,7 +228,7 @@ namespace WindowsFormsApplication1
                     while (LsDataErro.Read())
                     {
                         // If several error rows match, the last one read becomes the reply code.
-                        lscodalerta1 = LsDataErro.GetString(0);
+                        lsnumerr = LsDataErro.GetString(0);
                     }
                 }
                 LsDataErro.Close();
@@ -239,12 +236,12 @@ namespace WindowsFormsApplication1
                 // early.
                 lsconexion.Close();
 
-                ProcHeaRespMen(TinputCtaCte, "1", lscodalerta1, lscodopermun.ToString(), ref ToutCtaCte);
+                ProcHeaRespMen(TinputCtaCte, "1", lsnumerr, lscodopermun, ref ToutCtaCte);
 
                 return;
             }
 
-            ProcAlerta1(lscodcontri, lscodopermun, sDNI, scodsubint, scodopera, ref lscodalerta);
+            ProcAlerta047(lscodcontri, lscodopermun, sDNI, scodsubint, scodopera, ref lscodalerta);
 
             if (lscodalerta >= 1)
             {
@@ -254,37 +251,32 @@ namespace WindowsFormsApplication1
                 // The 047 reply keeps the first 262 characters of the standard error header. It
                 // then appends input fields 278-280, 290-291 and 292-312, 63 blanks, eighteen
                 // zeros, the five-character field at 335 and "0000".
-                routuser = lsMenerror.Substring(0, 262) + TinputCtaCte.Substring(278, 3) + TinputCtaCte.Substring(290, 2) + TinputCtaCte.Substring(292, 21) + "".PadRight(47) +
+                ToutCtaCte = lsMenerror.Substring(0, 262) + TinputCtaCte.Substring(278, 3) + TinputCtaCte.Substring(290, 2) + TinputCtaCte.Substring(292, 21) + "".PadRight(47) +
                 "".PadRight(16) + "000000000000000000" + TinputCtaCte.Substring(335, 5) + "0000";
-
-                ToutCtaCte = routuser;
                 return;
             }
 
 
             //rutina Consulta
 
-            liccodigo = int.Parse(TinputCtaCte.Substring(335, 5));
+            linumregsol = int.Parse(TinputCtaCte.Substring(335, 5));
             // Positions 335-339 and 340-343 must be numeric; otherwise int.Parse throws before the
             // procedure is called.
-            liicodsubin = int.Parse(TinputCtaCte.Substring(340, 4));
+            linumsec = int.Parse(TinputCtaCte.Substring(340, 4));
 
-            lsrutafile = "";
-
-            lsdoper = lscodopermun;
-            lscodopebco = scodopera;
+            lsretorno = "";
 
             OdbcCommand sprocedure = new OdbcCommand("{? = call dbo.PROC_TRACON_RES_RECIBO (?,?,?,?,?,?,?)}", lsconexion);
             OdbcParameter procparam = sprocedure.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
             procparam.Direction = ParameterDirection.ReturnValue;
             procparam = sprocedure.Parameters.Add("@parCODOPERMUN", OdbcType.Char, 12);
-            procparam.Value = lsdoper;
+            procparam.Value = lscodopermun;
             procparam = sprocedure.Parameters.Add("@parCODOPERBCO", OdbcType.Char, 12);
-            procparam.Value = lscodopebco;
+            procparam.Value = scodopera;
             procparam = sprocedure.Parameters.Add("@parNUMREGSOL", OdbcType.Int, 5);
-            procparam.Value = liccodigo;
+            procparam.Value = linumregsol;
             procparam = sprocedure.Parameters.Add("@parNUMSEC", OdbcType.Int, 4);
-            procparam.Value = liicodsubin;
+            procparam.Value = linumsec;
             procparam = sprocedure.Parameters.Add("@parRETORNO", OdbcType.Char, 760);
             procparam.Direction = ParameterDirection.Output;
             procparam = sprocedure.Parameters.Add("@parFLAG", OdbcType.Char, 1);
@@ -295,15 +287,15 @@ namespace WindowsFormsApplication1
             lsconexion.Close();
             // Output values are read by position, and position 0 is the return value. Indexes 5, 6
             // and 7 therefore depend on the order in which the parameters were added above.
-            lsrutafile = sprocedure.Parameters[5].Value.ToString();
-            splatextnum = sprocedure.Parameters[6].Value.ToString();
-            splatext = sprocedure.Parameters[7].Value.ToString();
+            lsretorno = sprocedure.Parameters[5].Value.ToString();
+            lsflag = sprocedure.Parameters[6].Value.ToString();
+            lscodale = sprocedure.Parameters[7].Value.ToString();
 
             // A flag of "2" means the procedure reported a failure. The alert code it returned
             // becomes an error header reply.
-            if (splatextnum.Equals("2"))
+            if (lsflag.Equals("2"))
             {
-                ProcHeaRespMen(TinputCtaCte, "1", splatext, " ", ref lsMenerror);
+                ProcHeaRespMen(TinputCtaCte, "1", lscodale, " ", ref lsMenerror);
 
                 ToutCtaCte = lsMenerror;
                 return;
@@ -314,7 +306,7 @@ namespace WindowsFormsApplication1
             // The procedure's result is spliced by position. Characters 0-26 are trimmed, the
             // two-character terminal type taken from input position 27 is inserted, and the
             // trimmed remainder from position 29 follows.
-            ToutCtaCte = lsrutafile.Substring(0, 27).Trim() + lscoderta + lsrutafile.Substring(29).Trim();
+            ToutCtaCte = lsretorno.Substring(0, 27).Trim() + lscoderta + lsretorno.Substring(29).Trim();
         }
         /// <summary>
         /// Opens its own connection and returns the next operation id that PROC_NEXTVAL produces
@@ -388,7 +380,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Same count as ProcAlerta, but for rows whose NUMERR is '047'.
         /// </summary>
-        private void ProcAlerta1(string Incodcontri, string InCodOpeMun, string InCodInst, string InSubInst, string IncodOpeBco, ref int Routalerta)
+        private void ProcAlerta047(string Incodcontri, string InCodOpeMun, string InCodInst, string InSubInst, string IncodOpeBco, ref int Routalerta)
         {
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
@@ -496,16 +488,16 @@ namespace WindowsFormsApplication1
             LsDatavalencab.Close();
             lsconexion.Close();
 
-            string lsanno;
+            string lsfecha;
             string lsvalfecha = "";
 
-            lsanno = LsValInPut.Substring(59, 8).Trim();
+            lsfecha = LsValInPut.Substring(59, 8).Trim();
 
             // The server date comes back as eight digits, ddmmyyyy. The header date at positions
             // 59-66 must match today's server date exactly, or the reply is error 044.
-            ProcFechaSer(lsanno, "2", ref lsvalfecha);
+            ProcFechaSer(lsfecha, "2", ref lsvalfecha);
 
-            if (!lsanno.Equals(lsvalfecha))
+            if (!lsfecha.Equals(lsvalfecha))
             {
                 ProcHeaRespMen(LsValInPut, "1", "044", lsdesproc, ref respvalido);
                 OutrespVal = respvalido;
@@ -531,7 +523,7 @@ namespace WindowsFormsApplication1
         /// Returns the server's current date as eight digits. Both the input string and the flag
         /// are ignored.
         /// </summary>
-        private void ProcFechaSer(string LsInAno, string Lsflag, ref string LsOutano)
+        private void ProcFechaSer(string LsInFecha, string Lsflag, ref string LsOutFecha)
         {
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
@@ -541,7 +533,7 @@ namespace WindowsFormsApplication1
 
             if (Lsdatos.Read())
             {
-                LsOutano = Lsdatos.GetString(0);
+                LsOutFecha = Lsdatos.GetString(0);
 
             }
             Lsdatos.Close();
@@ -555,18 +547,18 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ProcHeaRespMen(string TResPInput, string TrespFlag, string TcodError, string TcodOperac, ref string ORespOut)
         {
-            string lsrsplt, lsrsptems;
+            string lsrespuesta, lsdescalerta;
 
-            lsrsptems = "";
+            lsdescalerta = "";
 
             if (TrespFlag.Equals("1"))
             {
-                ProcesoError(TcodError, ref lsrsptems);
+                ProcesoError(TcodError, ref lsdescalerta);
 
             }
             else
             {
-                lsrsptems = "".PadRight(30);
+                lsdescalerta = "".PadRight(30);
 
             }
             if (TcodOperac.Trim().Length == 0)
@@ -581,14 +573,14 @@ namespace WindowsFormsApplication1
             // is. The other operations place the operation id here, or 12 blanks without one.
             if (lscodope.Trim().Equals("940000"))
             {
-                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + lscodoperbco + "3" + TcodError + lsrsptems + "".PadRight(36) + "0262";
+                lsrespuesta = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + lscodoperbco + "3" + TcodError + lsdescalerta + "".PadRight(36) + "0262";
             }
             else
             {
-                lsrsplt = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + TcodOperac + "3" + TcodError + lsrsptems + "                                    0262";
+                lsrespuesta = TResPInput.Substring(0, 165) + TResPInput.Substring(181, 11) + TcodOperac + "3" + TcodError + lsdescalerta + "                                    0262";
             }
 
-            ORespOut = lsrsplt;
+            ORespOut = lsrespuesta;
         }
 
         /// <summary>
@@ -598,46 +590,46 @@ namespace WindowsFormsApplication1
         private void ProcPagos(string TResPInput, ref string TResOutPagos)
         {
             
-            string lscsinevalu;
-            string lscsterror_numer;
-            string lscsterror_meno;
+            string lsflag;
+            string lscodale;
+            string lsretorno;
 
             //////////////////PROCESO PARA REALIZAR EL PAGO//////////////////////////
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
 
-            OdbcCommand lsstoReDBs = new OdbcCommand("{? = call dbo.PROC_TRAMAPAGO (?,?,?,?)}", lsconexion);
-            OdbcParameter lsPaRpagtrama = lsstoReDBs.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
-            lsPaRpagtrama.Direction = ParameterDirection.ReturnValue;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
-            lsPaRpagtrama.Value = TResPInput;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parFLAG", OdbcType.Char, 1);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parCODALE", OdbcType.Char, 3);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parRETORNO", OdbcType.Char, 757);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsstoReDBs.ExecuteNonQuery();
+            OdbcCommand sprocedure = new OdbcCommand("{? = call dbo.PROC_TRAMAPAGO (?,?,?,?)}", lsconexion);
+            OdbcParameter procparam = sprocedure.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
+            procparam.Direction = ParameterDirection.ReturnValue;
+            procparam = sprocedure.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
+            procparam.Value = TResPInput;
+            procparam = sprocedure.Parameters.Add("@parFLAG", OdbcType.Char, 1);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parCODALE", OdbcType.Char, 3);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parRETORNO", OdbcType.Char, 757);
+            procparam.Direction = ParameterDirection.Output;
+            sprocedure.ExecuteNonQuery();
 
             lsconexion.Close();
 
             // In this procedure the outputs are added as flag, alert code and reply, so they are
             // read from indexes 2, 3 and 4. The other routines add the reply first and read it
             // from index 2.
-            lscsinevalu = lsstoReDBs.Parameters[2].Value.ToString();
-            lscsterror_numer = lsstoReDBs.Parameters[3].Value.ToString();
-            lscsterror_meno = lsstoReDBs.Parameters[4].Value.ToString();
+            lsflag = sprocedure.Parameters[2].Value.ToString();
+            lscodale = sprocedure.Parameters[3].Value.ToString();
+            lsretorno = sprocedure.Parameters[4].Value.ToString();
 
 
-            if (lscsinevalu.Equals("2"))
+            if (lsflag.Equals("2"))
             {
-                ProcHeaRespMen(TResPInput, "1", lscsterror_numer, " ", ref TResOutPagos);
+                ProcHeaRespMen(TResPInput, "1", lscodale, " ", ref TResOutPagos);
                 return;
             }
-            string lscsterror_lscodtipter;
-            lscsterror_lscodtipter = TResPInput.Substring(27, 2).Trim();
+            string lscodtipter;
+            lscodtipter = TResPInput.Substring(27, 2).Trim();
             // Same splice as the query reply, but the part from position 29 is not trimmed here.
-            TResOutPagos = lscsterror_meno.Substring(0, 27).Trim() + lscsterror_lscodtipter + lscsterror_meno.Substring(29);
+            TResOutPagos = lsretorno.Substring(0, 27).Trim() + lscodtipter + lsretorno.Substring(29);
         }
         /// <summary>
         /// Handles 960000, 960001 and the search by name (360000). The code selects the procedure,
@@ -645,62 +637,62 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ProcAnulacion(string TResPInput, ref string TResOutPagos)
         {
-            string lscsinevalu;
-            string lscsterror_numer;
-            string lscsterror_meno;
-            string lscodalerta = "";
-            string lscsterror_lscodtipter;
+            string lsflag;
+            string lscodale;
+            string lsretorno;
+            string lsllamada = "";
+            string lscodtipter;
             string lscodope;
 
-            lscsterror_lscodtipter = TResPInput.Substring(278, 3).Trim();
+            lscodtipter = TResPInput.Substring(278, 3).Trim();
             lscodope = TResPInput.Substring(2, 6).Trim();
 
             if (lscodope.Trim().Equals("960000"))
             {
-                lscodalerta = " dbo.PROC_TRAANU_RES_RECIBO (?,?,?,?)}";
+                lsllamada = " dbo.PROC_TRAANU_RES_RECIBO (?,?,?,?)}";
             }
             if (lscodope.Trim().Equals("960001"))
             {
-                lscodalerta = " dbo.PROC_TRAEXT_PAGO_RECIBO (?,?,?,?)}";
+                lsllamada = " dbo.PROC_TRAEXT_PAGO_RECIBO (?,?,?,?)}";
             }
             if (lscodope.Trim().Equals("360000"))
             {
-                lscodalerta = " dbo.PROC_TRACON_NOMBRES (?,?,?,?)}";
+                lsllamada = " dbo.PROC_TRACON_NOMBRES (?,?,?,?)}";
             }
 
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
 
-            OdbcCommand lsstoReDBs = new OdbcCommand("{? = call " + lscodalerta, lsconexion);
-            OdbcParameter lsPaRpagtrama = lsstoReDBs.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
-            lsPaRpagtrama.Direction = ParameterDirection.ReturnValue;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
-            lsPaRpagtrama.Value = TResPInput;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parRETORNO", OdbcType.Char, 760);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parFLAG", OdbcType.Char, 1);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parCODALE", OdbcType.Char, 3);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsstoReDBs.ExecuteNonQuery();
+            OdbcCommand sprocedure = new OdbcCommand("{? = call " + lsllamada, lsconexion);
+            OdbcParameter procparam = sprocedure.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
+            procparam.Direction = ParameterDirection.ReturnValue;
+            procparam = sprocedure.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
+            procparam.Value = TResPInput;
+            procparam = sprocedure.Parameters.Add("@parRETORNO", OdbcType.Char, 760);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parFLAG", OdbcType.Char, 1);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parCODALE", OdbcType.Char, 3);
+            procparam.Direction = ParameterDirection.Output;
+            sprocedure.ExecuteNonQuery();
 
             lsconexion.Close();
 
             // Here the reply was added before flag and alert code, so the flag is at index 3, the
             // alert code at index 4 and the reply at index 2.
-            lscsinevalu = lsstoReDBs.Parameters[3].Value.ToString();
-            lscsterror_numer = lsstoReDBs.Parameters[4].Value.ToString();
-            lscsterror_meno = lsstoReDBs.Parameters[2].Value.ToString();
+            lsflag = sprocedure.Parameters[3].Value.ToString();
+            lscodale = sprocedure.Parameters[4].Value.ToString();
+            lsretorno = sprocedure.Parameters[2].Value.ToString();
 
 
-            if (lscsinevalu.Equals("2"))
+            if (lsflag.Equals("2"))
             {
-                ProcHeaRespMen(TResPInput, "1", lscsterror_numer, " ", ref TResOutPagos);
+                ProcHeaRespMen(TResPInput, "1", lscodale, " ", ref TResOutPagos);
                 return;
             }
 
-            lscsterror_lscodtipter = TResPInput.Substring(27, 2).Trim();
-            TResOutPagos = lscsterror_meno.Substring(0, 27).Trim() + lscsterror_lscodtipter + lscsterror_meno.Substring(29);
+            lscodtipter = TResPInput.Substring(27, 2).Trim();
+            TResOutPagos = lsretorno.Substring(0, 27).Trim() + lscodtipter + lsretorno.Substring(29);
         }
         /// <summary>
         /// Reversal of a cancellation (960002) through PROC_TRAEXT_ANULA_PAGO_RECIBO, using the
@@ -708,48 +700,48 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ProcExtorno_Anulacion(string TResPInput, ref string TResOutPagos)
         {
-            string lscsterror_lscodtipter;
+            string lscodtipter;
             string lscodope;
 
-            lscsterror_lscodtipter = TResPInput.Substring(278, 3).Trim();
+            lscodtipter = TResPInput.Substring(278, 3).Trim();
             lscodope = TResPInput.Substring(2, 6).Trim();
 
-            string lscsinevalu;
-            string lscsterror_numer;
-            string lscsterror_meno;
+            string lsflag;
+            string lscodale;
+            string lsretorno;
 
             OdbcConnection lsconexion = new OdbcConnection("Dsn=dsn_sixtcl;uid=appuser;pwd=YOUR_PASSWORD");
             lsconexion.Open();
 
-            OdbcCommand lsstoReDBs = new OdbcCommand("{? = call dbo.PROC_TRAEXT_ANULA_PAGO_RECIBO (?,?,?,?)}", lsconexion);
-            OdbcParameter lsPaRpagtrama = lsstoReDBs.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
-            lsPaRpagtrama.Direction = ParameterDirection.ReturnValue;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
-            lsPaRpagtrama.Value = TResPInput;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parRETORNO", OdbcType.Char, 760);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parFLAG", OdbcType.Char, 1);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsPaRpagtrama = lsstoReDBs.Parameters.Add("@parCODALE", OdbcType.Char, 3);
-            lsPaRpagtrama.Direction = ParameterDirection.Output;
-            lsstoReDBs.ExecuteNonQuery();
+            OdbcCommand sprocedure = new OdbcCommand("{? = call dbo.PROC_TRAEXT_ANULA_PAGO_RECIBO (?,?,?,?)}", lsconexion);
+            OdbcParameter procparam = sprocedure.Parameters.Add("@RETURN_VALUE", OdbcType.Int);
+            procparam.Direction = ParameterDirection.ReturnValue;
+            procparam = sprocedure.Parameters.Add("@parTRAMA", OdbcType.Char, 760);
+            procparam.Value = TResPInput;
+            procparam = sprocedure.Parameters.Add("@parRETORNO", OdbcType.Char, 760);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parFLAG", OdbcType.Char, 1);
+            procparam.Direction = ParameterDirection.Output;
+            procparam = sprocedure.Parameters.Add("@parCODALE", OdbcType.Char, 3);
+            procparam.Direction = ParameterDirection.Output;
+            sprocedure.ExecuteNonQuery();
 
             lsconexion.Close();
 
-            lscsinevalu = lsstoReDBs.Parameters[3].Value.ToString();
-            lscsterror_numer = lsstoReDBs.Parameters[4].Value.ToString();
-            lscsterror_meno = lsstoReDBs.Parameters[2].Value.ToString();
+            lsflag = sprocedure.Parameters[3].Value.ToString();
+            lscodale = sprocedure.Parameters[4].Value.ToString();
+            lsretorno = sprocedure.Parameters[2].Value.ToString();
 
 
-            if (lscsinevalu.Equals("2"))
+            if (lsflag.Equals("2"))
             {
-                ProcHeaRespMen(TResPInput, "1", lscsterror_numer, " ", ref TResOutPagos);
+                ProcHeaRespMen(TResPInput, "1", lscodale, " ", ref TResOutPagos);
                 return;
             }
 
             
-            lscsterror_lscodtipter = TResPInput.Substring(27, 2).Trim();
-            TResOutPagos = lscsterror_meno.Substring(0, 27).Trim() + lscsterror_lscodtipter + lscsterror_meno.Substring(29);
+            lscodtipter = TResPInput.Substring(27, 2).Trim();
+            TResOutPagos = lsretorno.Substring(0, 27).Trim() + lscodtipter + lsretorno.Substring(29);
         }
     }
 }
