@@ -12,7 +12,7 @@ namespace WindowsFormsApplication1
         /// six-character operation code at positions 2-7, and always returns the reply wrapped as
         /// "0|&lt;body&gt;|&lt;body length&gt;".
         /// </summary>
-        public void ProcessConsulta(string TInput, string LenTInput_,ref string TOutput, ref int LenTOutput)
+        public void ProcessConsulta(string TInput, string LenTInput,ref string TOutput, ref int LenTOutput)
         {
             string lscodoper;
             string lstrama = "";
@@ -22,14 +22,14 @@ namespace WindowsFormsApplication1
             lscodoper = TInput.Substring(2, 6);
             // When no length is supplied, the length is read from the four characters at positions
             // 274-277. This is only attempted when the message is long enough to hold them.
-            if (LenTInput_.Trim().Equals("") && TInput.Length >= 278)
+            if (LenTInput.Trim().Equals("") && TInput.Length >= 278)
             {
-                LenTInput_ = TInput.Substring(274, 4);
+                LenTInput = TInput.Substring(274, 4);
             }
             // A length that is not numeric, is negative, or exceeds the actual message size
             // produces a 003 error reply and skips header validation. The later Substring(0,
             // lilen) calls therefore never run with a bad length.
-            if (!int.TryParse(LenTInput_, out lilen) || lilen < 0 || lilen > TInput.Length)
+            if (!int.TryParse(LenTInput, out lilen) || lilen < 0 || lilen > TInput.Length)
             {
                 lilen = 0;
                 ProcHeaRespMen(TInput, "1", "003", " ", ref lstrama);

@@ -84,11 +84,9 @@ public static class FormatosServiciosWSRMM{
         oMsjServicioCYRORIORq.SignOnRq = new SignOnRqDC();
         oMsjServicioCYRORIORq.SignOnRq.SingOnPswd = new SingOnPasswordDC();
         oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID = new CustomerIDDC();
-        string userWebService = "<USUARIO_WEBSERVICE>";
-        string passWebService = "<CLAVE_WEBSERVICE>";
-        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID.CustLoginID = userWebService;
+        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustID.CustLoginID = "<USUARIO_WEBSERVICE>";
         oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd = new CustomerPasswordDC();
-        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd.Password = passWebService;
+        oMsjServicioCYRORIORq.SignOnRq.SingOnPswd.CustPswd.Password = "<CLAVE_WEBSERVICE>";
 
         oMsjServicioCYRORIORq.SignOnRq.ClientApp = new ClienteAppDC();
         oMsjServicioCYRORIORq.SignOnRq.ClientApp.Org = "000000";
